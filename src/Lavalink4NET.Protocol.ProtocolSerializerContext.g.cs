@@ -44,13 +44,13 @@ namespace Lavalink4NET.Protocol
         {
             var properties = new JsonPropertyInfo[8];
 
-            var info0 = new JsonPropertyInfoValues<global::Optional<string>>
+            var info0 = new JsonPropertyInfoValues<global::Lavalink4NET.Protocol.Optional<string>>
             {
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
                 DeclaringType = typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties),
-                Converter = ExpandConverter(typeof(global::Optional<string>), new global::Lavalink4NET.Protocol.Converters.OptionalJsonConverter<string>(), options, isNonNullableValueType: true),
+                Converter = (JsonConverter<global::Lavalink4NET.Protocol.Optional<string>>)ExpandConverter(typeof(global::Lavalink4NET.Protocol.Optional<string>), new global::Lavalink4NET.Protocol.Converters.OptionalJsonConverter<string>(), options, true),
                 Getter = static obj => ((global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties)obj).TrackData,
                 Setter = static (obj, value) => ((global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties)obj).TrackData = value,
                 IgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault,
@@ -59,17 +59,17 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "TrackData",
                 JsonPropertyName = "encodedTrack",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("TrackData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Optional<string>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("TrackData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Lavalink4NET.Protocol.Optional<string>), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[0] = JsonMetadataServices.CreatePropertyInfo(options, info0);
 
-            var info1 = new JsonPropertyInfoValues<global::Optional<string>>
+            var info1 = new JsonPropertyInfoValues<global::Lavalink4NET.Protocol.Optional<string>>
             {
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
                 DeclaringType = typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties),
-                Converter = ExpandConverter(typeof(global::Optional<string>), new global::Lavalink4NET.Protocol.Converters.OptionalJsonConverter<string>(), options, isNonNullableValueType: true),
+                Converter = (JsonConverter<global::Lavalink4NET.Protocol.Optional<string>>)ExpandConverter(typeof(global::Lavalink4NET.Protocol.Optional<string>), new global::Lavalink4NET.Protocol.Converters.OptionalJsonConverter<string>(), options, true),
                 Getter = static obj => ((global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties)obj).Identifier,
                 Setter = static (obj, value) => ((global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties)obj).Identifier = value,
                 IgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault,
@@ -78,17 +78,17 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "Identifier",
                 JsonPropertyName = "identifier",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("Identifier", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Optional<string>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("Identifier", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Lavalink4NET.Protocol.Optional<string>), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[1] = JsonMetadataServices.CreatePropertyInfo(options, info1);
 
-            var info2 = new JsonPropertyInfoValues<global::Optional<global::System.TimeSpan>>
+            var info2 = new JsonPropertyInfoValues<global::Lavalink4NET.Protocol.Optional<global::System.TimeSpan>>
             {
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
                 DeclaringType = typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties),
-                Converter = ExpandConverter(typeof(global::Optional<global::System.TimeSpan>), new global::Lavalink4NET.Protocol.Converters.OptionalJsonConverter<global::System.TimeSpan, global::Lavalink4NET.Protocol.Converters.DurationJsonConverter>(), options, isNonNullableValueType: true),
+                Converter = (JsonConverter<global::Lavalink4NET.Protocol.Optional<global::System.TimeSpan>>)ExpandConverter(typeof(global::Lavalink4NET.Protocol.Optional<global::System.TimeSpan>), new global::Lavalink4NET.Protocol.Converters.OptionalJsonConverter<global::System.TimeSpan, global::Lavalink4NET.Protocol.Converters.DurationJsonConverter>(), options, true),
                 Getter = static obj => ((global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties)obj).Position,
                 Setter = static (obj, value) => ((global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties)obj).Position = value,
                 IgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault,
@@ -97,17 +97,17 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "Position",
                 JsonPropertyName = "position",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("Position", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Optional<global::System.TimeSpan>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("Position", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Lavalink4NET.Protocol.Optional<global::System.TimeSpan>), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[2] = JsonMetadataServices.CreatePropertyInfo(options, info2);
 
-            var info3 = new JsonPropertyInfoValues<global::Optional<global::System.TimeSpan>>
+            var info3 = new JsonPropertyInfoValues<global::Lavalink4NET.Protocol.Optional<global::System.TimeSpan>>
             {
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
                 DeclaringType = typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties),
-                Converter = ExpandConverter(typeof(global::Optional<global::System.TimeSpan>), new global::Lavalink4NET.Protocol.Converters.OptionalJsonConverter<global::System.TimeSpan, global::Lavalink4NET.Protocol.Converters.DurationJsonConverter>(), options, isNonNullableValueType: true),
+                Converter = (JsonConverter<global::Lavalink4NET.Protocol.Optional<global::System.TimeSpan>>)ExpandConverter(typeof(global::Lavalink4NET.Protocol.Optional<global::System.TimeSpan>), new global::Lavalink4NET.Protocol.Converters.OptionalJsonConverter<global::System.TimeSpan, global::Lavalink4NET.Protocol.Converters.DurationJsonConverter>(), options, true),
                 Getter = static obj => ((global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties)obj).EndTime,
                 Setter = static (obj, value) => ((global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties)obj).EndTime = value,
                 IgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault,
@@ -116,17 +116,17 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "EndTime",
                 JsonPropertyName = "endTime",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("EndTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Optional<global::System.TimeSpan>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("EndTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Lavalink4NET.Protocol.Optional<global::System.TimeSpan>), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[3] = JsonMetadataServices.CreatePropertyInfo(options, info3);
 
-            var info4 = new JsonPropertyInfoValues<global::Optional<float>>
+            var info4 = new JsonPropertyInfoValues<global::Lavalink4NET.Protocol.Optional<float>>
             {
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
                 DeclaringType = typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties),
-                Converter = ExpandConverter(typeof(global::Optional<float>), new global::Lavalink4NET.Protocol.Converters.OptionalJsonConverter<float, global::Lavalink4NET.Protocol.Converters.VolumeJsonConverter>(), options, isNonNullableValueType: true),
+                Converter = (JsonConverter<global::Lavalink4NET.Protocol.Optional<float>>)ExpandConverter(typeof(global::Lavalink4NET.Protocol.Optional<float>), new global::Lavalink4NET.Protocol.Converters.OptionalJsonConverter<float, global::Lavalink4NET.Protocol.Converters.VolumeJsonConverter>(), options, true),
                 Getter = static obj => ((global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties)obj).Volume,
                 Setter = static (obj, value) => ((global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties)obj).Volume = value,
                 IgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault,
@@ -135,17 +135,17 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "Volume",
                 JsonPropertyName = "volume",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("Volume", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Optional<float>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("Volume", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Lavalink4NET.Protocol.Optional<float>), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[4] = JsonMetadataServices.CreatePropertyInfo(options, info4);
 
-            var info5 = new JsonPropertyInfoValues<global::Optional<bool>>
+            var info5 = new JsonPropertyInfoValues<global::Lavalink4NET.Protocol.Optional<bool>>
             {
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
                 DeclaringType = typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties),
-                Converter = ExpandConverter(typeof(global::Optional<bool>), new global::Lavalink4NET.Protocol.Converters.OptionalJsonConverter<bool>(), options, isNonNullableValueType: true),
+                Converter = (JsonConverter<global::Lavalink4NET.Protocol.Optional<bool>>)ExpandConverter(typeof(global::Lavalink4NET.Protocol.Optional<bool>), new global::Lavalink4NET.Protocol.Converters.OptionalJsonConverter<bool>(), options, true),
                 Getter = static obj => ((global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties)obj).IsPaused,
                 Setter = static (obj, value) => ((global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties)obj).IsPaused = value,
                 IgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault,
@@ -154,17 +154,17 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "IsPaused",
                 JsonPropertyName = "paused",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("IsPaused", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Optional<bool>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("IsPaused", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Lavalink4NET.Protocol.Optional<bool>), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[5] = JsonMetadataServices.CreatePropertyInfo(options, info5);
 
-            var info6 = new JsonPropertyInfoValues<global::Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>>
+            var info6 = new JsonPropertyInfoValues<global::Lavalink4NET.Protocol.Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>>
             {
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
                 DeclaringType = typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties),
-                Converter = ExpandConverter(typeof(global::Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>), new global::Lavalink4NET.Protocol.Converters.OptionalJsonConverter<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>(), options, isNonNullableValueType: true),
+                Converter = (JsonConverter<global::Lavalink4NET.Protocol.Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>>)ExpandConverter(typeof(global::Lavalink4NET.Protocol.Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>), new global::Lavalink4NET.Protocol.Converters.OptionalJsonConverter<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>(), options, true),
                 Getter = static obj => ((global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties)obj).Filters,
                 Setter = static (obj, value) => ((global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties)obj).Filters = value,
                 IgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault,
@@ -173,17 +173,17 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "Filters",
                 JsonPropertyName = "filters",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("Filters", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("Filters", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Lavalink4NET.Protocol.Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[6] = JsonMetadataServices.CreatePropertyInfo(options, info6);
 
-            var info7 = new JsonPropertyInfoValues<global::Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>>
+            var info7 = new JsonPropertyInfoValues<global::Lavalink4NET.Protocol.Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>>
             {
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
                 DeclaringType = typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties),
-                Converter = ExpandConverter(typeof(global::Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>), new global::Lavalink4NET.Protocol.Converters.OptionalJsonConverter<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>(), options, isNonNullableValueType: true),
+                Converter = (JsonConverter<global::Lavalink4NET.Protocol.Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>>)ExpandConverter(typeof(global::Lavalink4NET.Protocol.Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>), new global::Lavalink4NET.Protocol.Converters.OptionalJsonConverter<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>(), options, true),
                 Getter = static obj => ((global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties)obj).VoiceState,
                 Setter = static (obj, value) => ((global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties)obj).VoiceState = value,
                 IgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault,
@@ -192,7 +192,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "VoiceState",
                 JsonPropertyName = "voice",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("VoiceState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("VoiceState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Lavalink4NET.Protocol.Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[7] = JsonMetadataServices.CreatePropertyInfo(options, info7);
 
@@ -231,13 +231,13 @@ namespace Lavalink4NET.Protocol
         {
             var properties = new JsonPropertyInfo[2];
 
-            var info0 = new JsonPropertyInfoValues<global::Optional<bool>>
+            var info0 = new JsonPropertyInfoValues<global::Lavalink4NET.Protocol.Optional<bool>>
             {
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
                 DeclaringType = typeof(global::Lavalink4NET.Protocol.Requests.SessionUpdateProperties),
-                Converter = ExpandConverter(typeof(global::Optional<bool>), new global::Lavalink4NET.Protocol.Converters.OptionalJsonConverter<bool>(), options, isNonNullableValueType: true),
+                Converter = (JsonConverter<global::Lavalink4NET.Protocol.Optional<bool>>)ExpandConverter(typeof(global::Lavalink4NET.Protocol.Optional<bool>), new global::Lavalink4NET.Protocol.Converters.OptionalJsonConverter<bool>(), options, true),
                 Getter = static obj => ((global::Lavalink4NET.Protocol.Requests.SessionUpdateProperties)obj).IsSessionResumptionEnabled,
                 Setter = static (obj, value) => ((global::Lavalink4NET.Protocol.Requests.SessionUpdateProperties)obj).IsSessionResumptionEnabled = value,
                 IgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault,
@@ -246,17 +246,17 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "IsSessionResumptionEnabled",
                 JsonPropertyName = "resuming",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.SessionUpdateProperties).GetProperty("IsSessionResumptionEnabled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Optional<bool>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.SessionUpdateProperties).GetProperty("IsSessionResumptionEnabled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Lavalink4NET.Protocol.Optional<bool>), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[0] = JsonMetadataServices.CreatePropertyInfo(options, info0);
 
-            var info1 = new JsonPropertyInfoValues<global::Optional<global::System.TimeSpan?>>
+            var info1 = new JsonPropertyInfoValues<global::Lavalink4NET.Protocol.Optional<global::System.TimeSpan?>>
             {
                 IsProperty = true,
                 IsPublic = true,
                 IsVirtual = false,
                 DeclaringType = typeof(global::Lavalink4NET.Protocol.Requests.SessionUpdateProperties),
-                Converter = ExpandConverter(typeof(global::Optional<global::System.TimeSpan?>), new global::Lavalink4NET.Protocol.Converters.OptionalJsonConverter<global::System.TimeSpan?, global::Lavalink4NET.Protocol.Converters.NullableSecondsDurationJsonConverter>(), options, isNonNullableValueType: true),
+                Converter = (JsonConverter<global::Lavalink4NET.Protocol.Optional<global::System.TimeSpan?>>)ExpandConverter(typeof(global::Lavalink4NET.Protocol.Optional<global::System.TimeSpan?>), new global::Lavalink4NET.Protocol.Converters.OptionalJsonConverter<global::System.TimeSpan?, global::Lavalink4NET.Protocol.Converters.NullableSecondsDurationJsonConverter>(), options, true),
                 Getter = static obj => ((global::Lavalink4NET.Protocol.Requests.SessionUpdateProperties)obj).Timeout,
                 Setter = static (obj, value) => ((global::Lavalink4NET.Protocol.Requests.SessionUpdateProperties)obj).Timeout = value,
                 IgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault,
@@ -265,7 +265,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "Timeout",
                 JsonPropertyName = "timeout",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.SessionUpdateProperties).GetProperty("Timeout", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Optional<global::System.TimeSpan?>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.SessionUpdateProperties).GetProperty("Timeout", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Lavalink4NET.Protocol.Optional<global::System.TimeSpan?>), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[1] = JsonMetadataServices.CreatePropertyInfo(options, info1);
 

@@ -11,7 +11,6 @@ namespace Lavalink4NET.Protocol
     using System.Text.Json;
     using System.Text.Json.Nodes;
     using System.Text.Json.Serialization;
-    using System.Text.Json.Serialization.Converters;
     using System.Text.Json.Serialization.Metadata;
     using global::Lavalink4NET.Protocol.Models;
     using global::Lavalink4NET.Protocol.Models.Filters;

@@ -257,7 +257,7 @@ namespace Lavalink4NET.Protocol
         {
             if (!TryGetTypeInfoForRuntimeCustomConverter<global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerIpBlockType>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerIpBlockType> jsonTypeInfo))
             {
-                global::System.Text.Json.Serialization.JsonConverter converter = ExpandConverter(typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerIpBlockType), new global::Lavalink4NET.Protocol.Converters.RoutePlannerIpBlockTypeJsonConverter(), options, isValueType: true);
+                global::System.Text.Json.Serialization.JsonConverter converter = ExpandConverter(typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerIpBlockType), new global::Lavalink4NET.Protocol.Converters.RoutePlannerIpBlockTypeJsonConverter(), options, true);
                 jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateValueInfo<global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerIpBlockType>(options, converter);
             }
 
@@ -279,7 +279,7 @@ namespace Lavalink4NET.Protocol
         {
             if (!TryGetTypeInfoForRuntimeCustomConverter<global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerType>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerType> jsonTypeInfo))
             {
-                global::System.Text.Json.Serialization.JsonConverter converter = ExpandConverter(typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerType), new global::Lavalink4NET.Protocol.Converters.RoutePlannerTypeJsonConverter(), options, isValueType: true);
+                global::System.Text.Json.Serialization.JsonConverter converter = ExpandConverter(typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerType), new global::Lavalink4NET.Protocol.Converters.RoutePlannerTypeJsonConverter(), options, true);
                 jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateValueInfo<global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerType>(options, converter);
             }
 

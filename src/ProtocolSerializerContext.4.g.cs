@@ -10,7 +10,6 @@ namespace Lavalink4NET.Protocol
     using System.Text.Encodings.Web;
     using System.Text.Json;
     using System.Text.Json.Serialization;
-    using System.Text.Json.Serialization.Converters;
     using System.Text.Json.Serialization.Metadata;
     using System.Reflection;
     using Lavalink4NET.Protocol;

@@ -17,11 +17,9 @@ namespace Lavalink4NET.Protocol
     using Lavalink4NET.Protocol.Models.Usage;
     using Lavalink4NET.Protocol.Payloads;
     using Lavalink4NET.Protocol.Payloads.Events;
-    using Lavalink4NET.Protocol.Payloads.Filters;
     using Lavalink4NET.Protocol.Requests;
     using Lavalink4NET.Protocol.Responses;
 
-    [GeneratedCode("System.Text.Json.SourceGeneration", "9.0.14.26416")]
     [JsonSerializable(typeof(HttpErrorResponse))]
     [JsonSerializable(typeof(PlayerFilterMapModel))]
     [JsonSerializable(typeof(LavalinkServerInformationModel))]

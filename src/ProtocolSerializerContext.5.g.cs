@@ -52,7 +52,7 @@ namespace Lavalink4NET.Protocol
                 IsPublic = true,
                 IsVirtual = false,
                 DeclaringType = typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkServerInformationModel),
-                Converter = (JsonConverter<global::System.DateTimeOffset>)ExpandConverter(typeof(global::System.DateTimeOffset), new Serialization.UnixTimestampJsonConverter(), options, true),
+                Converter = (JsonConverter<global::System.DateTimeOffset>)ExpandConverter(typeof(global::System.DateTimeOffset), new global::Lavalink4NET.Protocol.Converters.UnixTimestampJsonConverter(), options, true),
                 Getter = static obj => ((global::Lavalink4NET.Protocol.Models.Server.LavalinkServerInformationModel)obj).BuiltAt,
                 Setter = static (obj, value) => throw new System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
                 IgnoreCondition = default,

@@ -217,7 +217,7 @@ internal sealed partial class ProtocolSerializerContext : JsonSerializerContext
             IsPublic = true,
             IsVirtual = false,
             DeclaringType = typeof(global::Lavalink4NET.Protocol.Payloads.StatisticsPayload),
-            Converter = (global::System.Text.Json.Serialization.JsonConverter<global::System.TimeSpan>)ExpandConverter(typeof(global::System.TimeSpan), new global::Lavalink4NET.Protocol.Converters.DurationJsonConverter(), options, fallBackToNearestAncestorOrDefault: true),
+            Converter = (global::System.Text.Json.Serialization.JsonConverter<global::System.TimeSpan>)ExpandConverter(typeof(global::System.TimeSpan), new global::Lavalink4NET.Protocol.Converters.DurationJsonConverter(), options, true),
             Getter = static obj => ((global::Lavalink4NET.Protocol.Payloads.StatisticsPayload)obj).Uptime,
             Setter = static (obj, value) => throw new InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
             IgnoreCondition = default,

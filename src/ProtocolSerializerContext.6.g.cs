@@ -23,7 +23,6 @@ namespace Lavalink4NET.Protocol
     using global::System.Text.Json;
     using global::System.Text.Json.Nodes;
     using global::System.Text.Json.Serialization;
-    using global::System.Text.Json.Serialization.Converters;
     using global::System.Text.Json.Serialization.Metadata;
 
     internal sealed partial class ProtocolSerializerContext : JsonSerializerContext, IJsonTypeInfoResolver

@@ -16,6 +16,326 @@ namespace Lavalink4NET.Protocol
 
     internal sealed partial class ProtocolSerializerContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
     {
+        private JsonTypeInfo<Optional<bool>> Create_OptionalBoolean(JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<Optional<bool>>(options, out JsonTypeInfo<Optional<bool>> jsonTypeInfo))
+            {
+                var objectInfo = new JsonObjectInfoValues<Optional<bool>>
+                {
+                    ObjectCreator = static () => default(global::Lavalink4NET.Protocol.Optional<bool>),
+                    PropertyMetadataInitializer = _ => OptionalBooleanPropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                    #if NET
+                    ConstructorAttributeProviderFactory = 
+                        static () => typeof(Optional<bool>).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                    #endif
+                    SerializeHandler = null
+                };
+
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<Optional<bool>>(options, objectInfo);
+                jsonTypeInfo.NumberHandling = default;
+            }
+
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+
+        private static JsonPropertyInfo[] OptionalBooleanPropInit(JsonSerializerOptions options)
+        {
+            var properties = new JsonPropertyInfo[2];
+            var info0 = new JsonPropertyInfoValues<bool>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(Optional<bool>),
+                Converter = null,
+                Getter = static obj => ((Optional<bool>)obj).Value,
+                Setter = null,
+                IgnoreCondition = default(JsonIgnoreCondition?),
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default(JsonNumberHandling?),
+                PropertyName = "Value",
+                JsonPropertyName = null,
+                #if NET
+                AttributeProviderFactory =
+                    static () => typeof(Optional<bool>).GetProperty("Value", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(bool), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                #endif
+            };
+            properties[0] = JsonMetadataServices.CreatePropertyInfo<bool>(options, info0);
+            
+            var info1 = new JsonPropertyInfoValues<bool>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(Optional<bool>),
+                Converter = null,
+                Getter = static obj => ((Optional<bool>)obj).IsPresent,
+                Setter = null,
+                IgnoreCondition = default(JsonIgnoreCondition?),
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default(JsonNumberHandling?),
+                PropertyName = "IsPresent",
+                JsonPropertyName = null,
+                #if NET
+                AttributeProviderFactory =
+                    static () => typeof(Optional<bool>).GetProperty("IsPresent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(bool), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                #endif
+            };
+            properties[1] = JsonMetadataServices.CreatePropertyInfo<bool>(options, info1);
+            
+            return properties;
+        }
+
+        private JsonTypeInfo<Optional<float>> Create_OptionalSingle(JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<Optional<float>>(options, out JsonTypeInfo<Optional<float>> jsonTypeInfo))
+            {
+                var objectInfo = new JsonObjectInfoValues<Optional<float>>
+                {
+                    ObjectCreator = static () => default(global::Lavalink4NET.Protocol.Optional<float>),
+                    PropertyMetadataInitializer = _ => OptionalSinglePropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                    #if NET
+                    ConstructorAttributeProviderFactory = 
+                        static () => typeof(Optional<float>).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                    #endif
+                    SerializeHandler = null
+                };
+
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<Optional<float>>(options, objectInfo);
+                jsonTypeInfo.NumberHandling = default;
+            }
+
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+
+        private static JsonPropertyInfo[] OptionalSinglePropInit(JsonSerializerOptions options)
+        {
+            var properties = new JsonPropertyInfo[2];
+            var info0 = new JsonPropertyInfoValues<float>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(Optional<float>),
+                Converter = null,
+                Getter = static obj => ((Optional<float>)obj).Value,
+                Setter = null,
+                IgnoreCondition = default(JsonIgnoreCondition?),
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default(JsonNumberHandling?),
+                PropertyName = "Value",
+                JsonPropertyName = null,
+                #if NET
+                AttributeProviderFactory =
+                    static () => typeof(Optional<float>).GetProperty("Value", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(float), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                #endif
+            };
+            properties[0] = JsonMetadataServices.CreatePropertyInfo<float>(options, info0);
+            
+            var info1 = new JsonPropertyInfoValues<bool>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(Optional<float>),
+                Converter = null,
+                Getter = static obj => ((Optional<float>)obj).IsPresent,
+                Setter = null,
+                IgnoreCondition = default(JsonIgnoreCondition?),
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default(JsonNumberHandling?),
+                PropertyName = "IsPresent",
+                JsonPropertyName = null,
+                #if NET
+                AttributeProviderFactory =
+                    static () => typeof(Optional<float>).GetProperty("IsPresent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(bool), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                #endif
+            };
+            properties[1] = JsonMetadataServices.CreatePropertyInfo<bool>(options, info1);
+            
+            return properties;
+        }
+
+        private JsonTypeInfo<Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>> Create_OptionalPlayerFilterMapModel(JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>>(options, out JsonTypeInfo<Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>> jsonTypeInfo))
+            {
+                var objectInfo = new JsonObjectInfoValues<Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>>
+                {
+                    ObjectCreator = static () => default(global::Lavalink4NET.Protocol.Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>),
+                    PropertyMetadataInitializer = _ => OptionalPlayerFilterMapModelPropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                    #if NET
+                    ConstructorAttributeProviderFactory = 
+                        static () => typeof(Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                    #endif
+                    SerializeHandler = null
+                };
+
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>>(options, objectInfo);
+                jsonTypeInfo.NumberHandling = default;
+            }
+
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+
+        private static JsonPropertyInfo[] OptionalPlayerFilterMapModelPropInit(JsonSerializerOptions options)
+        {
+            var properties = new JsonPropertyInfo[2];
+            var info0 = new JsonPropertyInfoValues<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>),
+                Converter = null,
+                Getter = static obj => ((Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>)obj).Value,
+                Setter = null,
+                IgnoreCondition = default(JsonIgnoreCondition?),
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default(JsonNumberHandling?),
+                PropertyName = "Value",
+                JsonPropertyName = null,
+                #if NET
+                AttributeProviderFactory =
+                    static () => typeof(Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>).GetProperty("Value", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                #endif
+            };
+            properties[0] = JsonMetadataServices.CreatePropertyInfo<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>(options, info0);
+            
+            var info1 = new JsonPropertyInfoValues<bool>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>),
+                Converter = null,
+                Getter = static obj => ((Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>)obj).IsPresent,
+                Setter = null,
+                IgnoreCondition = default(JsonIgnoreCondition?),
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default(JsonNumberHandling?),
+                PropertyName = "IsPresent",
+                JsonPropertyName = null,
+                #if NET
+                AttributeProviderFactory =
+                    static () => typeof(Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>).GetProperty("IsPresent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(bool), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                #endif
+            };
+            properties[1] = JsonMetadataServices.CreatePropertyInfo<bool>(options, info1);
+            
+            return properties;
+        }
+
+        private JsonTypeInfo<Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>> Create_OptionalVoiceStateProperties(JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>>(options, out JsonTypeInfo<Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>> jsonTypeInfo))
+            {
+                var objectInfo = new JsonObjectInfoValues<Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>>
+                {
+                    ObjectCreator = static () => default(global::Lavalink4NET.Protocol.Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>),
+                    PropertyMetadataInitializer = _ => OptionalVoiceStatePropertiesPropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                    #if NET
+                    ConstructorAttributeProviderFactory = 
+                        static () => typeof(Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                    #endif
+                    SerializeHandler = null
+                };
+
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>>(options, objectInfo);
+                jsonTypeInfo.NumberHandling = default;
+            }
+
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+
+        private static JsonPropertyInfo[] OptionalVoiceStatePropertiesPropInit(JsonSerializerOptions options)
+        {
+            var properties = new JsonPropertyInfo[2];
+            var info0 = new JsonPropertyInfoValues<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>),
+                Converter = null,
+                Getter = static obj => ((Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>)obj).Value,
+                Setter = null,
+                IgnoreCondition = default(JsonIgnoreCondition?),
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default(JsonNumberHandling?),
+                PropertyName = "Value",
+                JsonPropertyName = null,
+                #if NET
+                AttributeProviderFactory =
+                    static () => typeof(Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>).GetProperty("Value", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(global::Lavalink4NET.Protocol.Requests.VoiceStateProperties), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                #endif
+            };
+            properties[0] = JsonMetadataServices.CreatePropertyInfo<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>(options, info0);
+            
+            var info1 = new JsonPropertyInfoValues<bool>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>),
+                Converter = null,
+                Getter = static obj => ((Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>)obj).IsPresent,
+                Setter = null,
+                IgnoreCondition = default(JsonIgnoreCondition?),
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default(JsonNumberHandling?),
+                PropertyName = "IsPresent",
+                JsonPropertyName = null,
+                #if NET
+                AttributeProviderFactory =
+                    static () => typeof(Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>).GetProperty("IsPresent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(bool), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                #endif
+            };
+            properties[1] = JsonMetadataServices.CreatePropertyInfo<bool>(options, info1);
+            
+            return properties;
+        }
+
+        private JsonTypeInfo<Optional<global::System.TimeSpan?>> Create_OptionalNullableTimeSpan(JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<Optional<global::System.TimeSpan?>>(options, out JsonTypeInfo<Optional<global::System.TimeSpan?>> jsonTypeInfo))
+            {
+                var objectInfo = new JsonObjectInfoValues<Optional<global::System.TimeSpan?>>
+                {
+                    ObjectCreator = static () => default(global::Lavalink4NET.Protocol.Optional<global::System.TimeSpan?>),
+                    PropertyMetadataInitializer = _ => OptionalNullableTimeSpanPropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                    #if NET
+                    ConstructorAttributeProviderFactory = 
+                        static () => typeof(Optional<global::System.TimeSpan?>).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                    #endif
+                    SerializeHandler = OptionalNullableTimeSpanSerializeHandler
+                };
+
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<Optional<global::System.TimeSpan?>>(options, objectInfo);
+                jsonTypeInfo.NumberHandling = default;
+            }
+
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+
         private static JsonPropertyInfo[] OptionalNullableTimeSpanPropInit(JsonSerializerOptions options)
         {
             var properties = new JsonPropertyInfo[2];

@@ -67,15 +67,84 @@ namespace Lavalink4NET.Protocol
     [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::System.Text.Json.Nodes.JsonNode))]
     internal sealed partial class ProtocolSerializerContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
     {
+        // Template options for Default. Default wraps a copy, so later changes made through
+        // Default.Options never reach this instance, and other contexts built from it start from
+        // untouched settings.
+        private static readonly global::System.Text.Json.JsonSerializerOptions s_defaultOptions = new global::System.Text.Json.JsonSerializerOptions();
+
         /// <summary>
         /// The default context, associated with a default <see cref="global::System.Text.Json.JsonSerializerOptions"/> instance.
         /// </summary>
         public static global::Lavalink4NET.Protocol.ProtocolSerializerContext Default { get; } = new global::Lavalink4NET.Protocol.ProtocolSerializerContext(new global::System.Text.Json.JsonSerializerOptions(s_defaultOptions));
 
-        // Template options for Default. Default wraps a copy, so later changes made through
-        // Default.Options never reach this instance, and other contexts built from it start from
-        // untouched settings.
-        private static readonly global::System.Text.Json.JsonSerializerOptions s_defaultOptions = new global::System.Text.Json.JsonSerializerOptions();
+        /// <summary>
+        /// The source-generated options associated with this context.
+        /// </summary>
+        protected override global::System.Text.Json.JsonSerializerOptions? GeneratedSerializerOptions { get; } = s_defaultOptions;
+
+        /// <inheritdoc/>
+        public ProtocolSerializerContext(global::System.Text.Json.JsonSerializerOptions options) : base(options)
+        {
+        }
+
+        private static bool TryGetTypeInfoForRuntimeCustomConverter<TJsonMetadataType>(global::System.Text.Json.JsonSerializerOptions options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<TJsonMetadataType> jsonTypeInfo)
+        {
+            global::System.Text.Json.Serialization.JsonConverter? converter = GetRuntimeConverterForType(typeof(TJsonMetadataType), options);
+            if (converter != null)
+            {
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateValueInfo<TJsonMetadataType>(options, converter);
+                return true;
+            }
+
+            jsonTypeInfo = null;
+            return false;
+        }
+
+        private static global::System.Text.Json.Serialization.JsonConverter? GetRuntimeConverterForType(global::System.Type type, global::System.Text.Json.JsonSerializerOptions options)
+        {
+            for (int i = 0; i < options.Converters.Count; i++)
+            {
+                global::System.Text.Json.Serialization.JsonConverter? converter = options.Converters[i];
+                if (converter?.CanConvert(type) == true)
+                {
+                    return ExpandConverter(type, converter, options, validateCanConvert: false);
+                }
+            }
+
+            return null;
+        }
+
+        private static global::System.Text.Json.Serialization.JsonConverter ExpandConverter(global::System.Type type, global::System.Text.Json.Serialization.JsonConverter converter, global::System.Text.Json.JsonSerializerOptions options, bool validateCanConvert = true)
+        {
+            if (validateCanConvert && !converter.CanConvert(type))
+            {
+                throw new global::System.InvalidOperationException(string.Format("The converter '{0}' is not compatible with the type '{1}'.", converter.GetType(), type));
+            }
+
+            if (converter is global::System.Text.Json.Serialization.JsonConverterFactory factory)
+            {
+                converter = factory.CreateConverter(type, options);
+                if (converter is null || converter is global::System.Text.Json.Serialization.JsonConverterFactory)
+                {
+                    throw new global::System.InvalidOperationException(string.Format("The converter '{0}' cannot return null or a JsonConverterFactory instance.", factory.GetType()));
+                }
+            }
+
+            return converter;
+        }
+
+        private static global::System.Text.Json.Serialization.JsonConverter<TJsonMetadataType?> GetConverterForNullableProperty<TJsonMetadataType>(global::System.Text.Json.Serialization.JsonConverter converter, global::System.Text.Json.JsonSerializerOptions options)
+            where TJsonMetadataType : struct
+        {
+            if (converter.CanConvert(typeof(TJsonMetadataType?)))
+            {
+                return (global::System.Text.Json.Serialization.JsonConverter<TJsonMetadataType?>)ExpandConverter(typeof(TJsonMetadataType?), converter, options, validateCanConvert: false);
+            }
+
+            converter = ExpandConverter(typeof(TJsonMetadataType), converter, options);
+            global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<TJsonMetadataType> typeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateValueInfo<TJsonMetadataType>(options, converter);
+            return global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.GetNullableConverter<TJsonMetadataType>(typeInfo);
+        }
 
         // Property names are encoded once into JsonEncodedText and reused for every write, so no
         // string escaping happens per message. These strings are the exact wire names. Changing
@@ -180,6 +249,13 @@ namespace Lavalink4NET.Protocol
         private static readonly global::System.Text.Json.JsonEncodedText PropName_channelId = global::System.Text.Json.JsonEncodedText.Encode("channelId");
         private static readonly global::System.Text.Json.JsonEncodedText PropName_data = global::System.Text.Json.JsonEncodedText.Encode("data");
         private static readonly global::System.Text.Json.JsonEncodedText PropName_tracks = global::System.Text.Json.JsonEncodedText.Encode("tracks");
+
+        /// <inheritdoc/>
+        public override global::System.Text.Json.Serialization.Metadata.JsonTypeInfo? GetTypeInfo(global::System.Type type)
+        {
+            Options.TryGetTypeInfo(type, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo? typeInfo);
+            return typeInfo;
+        }
 
         /// <inheritdoc/>
         global::System.Text.Json.Serialization.Metadata.JsonTypeInfo? global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver.GetTypeInfo(global::System.Type type, global::System.Text.Json.JsonSerializerOptions options)
@@ -376,22 +452,22 @@ namespace Lavalink4NET.Protocol
             // properties needs its own branch. Adding an Optional of a new type to a request model
             // also needs a matching branch here. Otherwise that property has no metadata from this
             // context.
-            if (type == typeof(global::Optional<bool>))
+            if (type == typeof(global::Lavalink4NET.Protocol.Optional<bool>))
             {
                 return Create_OptionalBoolean(options);
             }
 
-            if (type == typeof(global::Optional<float>))
+            if (type == typeof(global::Lavalink4NET.Protocol.Optional<float>))
             {
                 return Create_OptionalSingle(options);
             }
 
-            if (type == typeof(global::Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>))
+            if (type == typeof(global::Lavalink4NET.Protocol.Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>))
             {
                 return Create_OptionalPlayerFilterMapModel(options);
             }
 
-            if (type == typeof(global::Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>))
+            if (type == typeof(global::Lavalink4NET.Protocol.Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>))
             {
                 return Create_OptionalVoiceStateProperties(options);
             }
@@ -399,17 +475,17 @@ namespace Lavalink4NET.Protocol
             // Optional of nullable TimeSpan and Optional of TimeSpan differ. The first can carry
             // an explicit null inside a present value, while the second cannot. The two must not
             // be collapsed into one entry.
-            if (type == typeof(global::Optional<System.TimeSpan?>))
+            if (type == typeof(global::Lavalink4NET.Protocol.Optional<System.TimeSpan?>))
             {
                 return Create_OptionalNullableTimeSpan(options);
             }
 
-            if (type == typeof(global::Optional<System.TimeSpan>))
+            if (type == typeof(global::Lavalink4NET.Protocol.Optional<System.TimeSpan>))
             {
                 return Create_OptionalTimeSpan(options);
             }
 
-            if (type == typeof(global::Optional<string>))
+            if (type == typeof(global::Lavalink4NET.Protocol.Optional<string>))
             {
                 return Create_OptionalString(options);
             }

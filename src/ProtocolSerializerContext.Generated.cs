@@ -37,7 +37,6 @@ namespace Lavalink4NET.Protocol
     [JsonSerializable(typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerInformationModel))]
     [JsonSerializable(typeof(global::Lavalink4NET.Protocol.Requests.AddressUnmarkProperties))]
     [JsonSerializable(typeof(global::System.Text.Json.Nodes.JsonNode))]
-    [GeneratedCode("System.Text.Json.SourceGeneration", "9.0.14.26416")]
     internal sealed partial class ProtocolSerializerContext : JsonSerializerContext, IJsonTypeInfoResolver
     {
         private JsonTypeInfo<bool>? _Boolean;
@@ -187,7 +186,7 @@ namespace Lavalink4NET.Protocol
         {
             if (!TryGetTypeInfoForRuntimeCustomConverter<global::Lavalink4NET.Protocol.Models.ExceptionSeverity>(options, out JsonTypeInfo<global::Lavalink4NET.Protocol.Models.ExceptionSeverity> jsonTypeInfo))
             {
-                JsonConverter converter = ExpandConverter(typeof(global::Lavalink4NET.Protocol.Models.ExceptionSeverity), new global::Lavalink4NET.Protocol.Converters.ExceptionSeverityJsonConverter(), options, canBeNull: true);
+                JsonConverter converter = ExpandConverter(typeof(global::Lavalink4NET.Protocol.Models.ExceptionSeverity), new global::Lavalink4NET.Protocol.Converters.ExceptionSeverityJsonConverter(), options, true);
                 jsonTypeInfo = JsonMetadataServices.CreateValueInfo<global::Lavalink4NET.Protocol.Models.ExceptionSeverity>(options, converter);
             }
 

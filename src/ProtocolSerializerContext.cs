@@ -11,7 +11,6 @@ namespace Lavalink4NET.Protocol
     using Lavalink4NET.Protocol.Models.RoutePlanners;
     using Lavalink4NET.Protocol.Models.Server;
     using Lavalink4NET.Protocol.Models.Usage;
-    using Lavalink4NET.Protocol.Models.Voice;
     using Lavalink4NET.Protocol.Payloads;
     using Lavalink4NET.Protocol.Payloads.Events;
     using Lavalink4NET.Protocol.Requests;

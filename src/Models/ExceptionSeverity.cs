@@ -1,0 +1,8 @@
+namespace Lavalink4NET.Protocol.Models;
+
+public enum ExceptionSeverity
+{
+    Common,
+    Suspicious,
+    Fault,
+}

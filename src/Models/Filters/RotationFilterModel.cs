@@ -1,0 +1,3 @@
+namespace Lavalink4NET.Protocol.Models.Filters;
+
+public sealed record RotationFilterModel(float? Frequency = null);

@@ -1,0 +1,3 @@
+namespace Lavalink4NET.Protocol.Models;
+
+public sealed record PlaylistInformationModel(string Name, int? SelectedTrack);

@@ -1,0 +1,5 @@
+namespace Lavalink4NET.Protocol.Models;
+
+using System;
+
+public sealed record SessionModel(bool IsSessionResumptionEnabled, TimeSpan? Timeout);

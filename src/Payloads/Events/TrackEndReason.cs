@@ -1,0 +1,10 @@
+namespace Lavalink4NET.Protocol.Payloads.Events;
+
+public enum TrackEndReason
+{
+    Finished,
+    LoadFailed,
+    Stopped,
+    Replaced,
+    Cleanup,
+}

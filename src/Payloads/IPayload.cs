@@ -1,0 +1,5 @@
+namespace Lavalink4NET.Protocol.Payloads;
+
+public interface IPayload
+{
+}

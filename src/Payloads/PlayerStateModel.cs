@@ -1,0 +1,5 @@
+namespace Lavalink4NET.Protocol.Payloads;
+
+using System;
+
+public sealed record PlayerStateModel(DateTimeOffset AbsoluteTimestamp, TimeSpan Position, bool IsConnected, TimeSpan? Latency);

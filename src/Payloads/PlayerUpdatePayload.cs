@@ -1,0 +1,3 @@
+namespace Lavalink4NET.Protocol.Payloads;
+
+public sealed record PlayerUpdatePayload(ulong GuildId, PlayerStateModel State) : IPayload;

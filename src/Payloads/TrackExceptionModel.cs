@@ -1,0 +1,5 @@
+namespace Lavalink4NET.Protocol.Payloads;
+
+using Lavalink4NET.Protocol.Models;
+
+public sealed record TrackExceptionModel(string Message, ExceptionSeverity Severity, string Cause);

@@ -1,0 +1,3 @@
+namespace Lavalink4NET.Protocol.Requests;
+
+public sealed record AddressUnmarkProperties(string Address);

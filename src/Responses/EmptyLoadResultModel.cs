@@ -1,0 +1,3 @@
+namespace Lavalink4NET.Protocol.Responses;
+
+public sealed record EmptyLoadResultModel() : LoadResultModel;
