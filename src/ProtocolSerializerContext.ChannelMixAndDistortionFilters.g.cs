@@ -36,7 +36,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "LeftToLeft",
                 JsonPropertyName = "leftToLeft",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.ChannelMixFilterModel).GetProperty("LeftToLeft", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, typeof(float?), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.ChannelMixFilterModel).GetProperty("LeftToLeft", InstanceMemberBindingFlags, null, typeof(float?), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info0);
 
@@ -55,7 +55,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "LeftToRight",
                 JsonPropertyName = "leftToRight",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.ChannelMixFilterModel).GetProperty("LeftToRight", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, typeof(float?), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.ChannelMixFilterModel).GetProperty("LeftToRight", InstanceMemberBindingFlags, null, typeof(float?), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info1);
 
@@ -74,7 +74,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "RightToLeft",
                 JsonPropertyName = "rightToLeft",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.ChannelMixFilterModel).GetProperty("RightToLeft", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, typeof(float?), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.ChannelMixFilterModel).GetProperty("RightToLeft", InstanceMemberBindingFlags, null, typeof(float?), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info2);
 
@@ -93,7 +93,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "RightToRight",
                 JsonPropertyName = "rightToRight",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.ChannelMixFilterModel).GetProperty("RightToRight", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, typeof(float?), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.ChannelMixFilterModel).GetProperty("RightToRight", InstanceMemberBindingFlags, null, typeof(float?), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[3] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info3);
 
@@ -196,7 +196,7 @@ namespace Lavalink4NET.Protocol
                     ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Models.Filters.DistortionFilterModel((float?)args[0], (float?)args[1], (float?)args[2], (float?)args[3], (float?)args[4], (float?)args[5], (float?)args[6], (float?)args[7]),
                     PropertyMetadataInitializer = _ => DistortionFilterModelPropInit(options),
                     ConstructorParameterMetadataInitializer = DistortionFilterModelCtorParamInit,
-                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.DistortionFilterModel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float?), typeof(float?), typeof(float?), typeof(float?), typeof(float?), typeof(float?), typeof(float?), typeof(float?) }, null),
+                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.DistortionFilterModel).GetConstructor(InstanceMemberBindingFlags, null, new global::System.Type[] { typeof(float?), typeof(float?), typeof(float?), typeof(float?), typeof(float?), typeof(float?), typeof(float?), typeof(float?) }, null),
                     SerializeHandler = DistortionFilterModelSerializeHandler,
                 };
 

@@ -40,7 +40,7 @@ namespace Lavalink4NET.Protocol
                     ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Models.Server.LavalinkCommitInformationModel((string)args[0], (string)args[1], (global::System.DateTimeOffset)args[2]),
                     PropertyMetadataInitializer = _ => LavalinkCommitInformationModelPropInit(options),
                     ConstructorParameterMetadataInitializer = LavalinkCommitInformationModelCtorParamInit,
-                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkCommitInformationModel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, new global::System.Type[] { typeof(string), typeof(string), typeof(global::System.DateTimeOffset) }, modifiers: null),
+                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkCommitInformationModel).GetConstructor(InstanceMemberBindingFlags, binder: null, new global::System.Type[] { typeof(string), typeof(string), typeof(global::System.DateTimeOffset) }, modifiers: null),
                     SerializeHandler = null
                 };
 
@@ -75,7 +75,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "BranchName",
                 JsonPropertyName = "branch",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkCommitInformationModel).GetProperty("BranchName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkCommitInformationModel).GetProperty("BranchName", InstanceMemberBindingFlags, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
             properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info0);
@@ -98,7 +98,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "CommitId",
                 JsonPropertyName = "commit",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkCommitInformationModel).GetProperty("CommitId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkCommitInformationModel).GetProperty("CommitId", InstanceMemberBindingFlags, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
             properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info1);
@@ -121,7 +121,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "CommittedAt",
                 JsonPropertyName = "commitTime",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkCommitInformationModel).GetProperty("CommittedAt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, typeof(global::System.DateTimeOffset), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkCommitInformationModel).GetProperty("CommittedAt", InstanceMemberBindingFlags, binder: null, typeof(global::System.DateTimeOffset), global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
             properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.DateTimeOffset>(options, info2);
@@ -191,7 +191,7 @@ namespace Lavalink4NET.Protocol
                     ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Models.Server.LavalinkPluginInformationModel((string)args[0], (string)args[1]),
                     PropertyMetadataInitializer = _ => LavalinkPluginInformationModelPropInit(options),
                     ConstructorParameterMetadataInitializer = LavalinkPluginInformationModelCtorParamInit,
-                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkPluginInformationModel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, new global::System.Type[] { typeof(string), typeof(string) }, modifiers: null),
+                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkPluginInformationModel).GetConstructor(InstanceMemberBindingFlags, binder: null, new global::System.Type[] { typeof(string), typeof(string) }, modifiers: null),
                     SerializeHandler = LavalinkPluginInformationModelSerializeHandler
                 };
 
@@ -226,7 +226,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "Name",
                 JsonPropertyName = "name",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkPluginInformationModel).GetProperty("Name", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkPluginInformationModel).GetProperty("Name", InstanceMemberBindingFlags, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
             properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info0);
@@ -249,7 +249,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "Version",
                 JsonPropertyName = "version",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkPluginInformationModel).GetProperty("Version", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkPluginInformationModel).GetProperty("Version", InstanceMemberBindingFlags, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
             properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info1);
@@ -325,7 +325,7 @@ namespace Lavalink4NET.Protocol
                     ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Models.Server.LavalinkServerInformationModel((global::Lavalink4NET.Protocol.Models.Server.LavalinkServerVersionModel)args[0], (global::System.DateTimeOffset)args[1], (global::Lavalink4NET.Protocol.Models.Server.LavalinkCommitInformationModel)args[2], (string)args[3], (string)args[4], (global::System.Collections.Immutable.ImmutableArray<string>)args[5], (global::System.Collections.Immutable.ImmutableArray<string>)args[6], (global::System.Collections.Immutable.ImmutableArray<global::Lavalink4NET.Protocol.Models.Server.LavalinkPluginInformationModel>)args[7]),
                     PropertyMetadataInitializer = _ => LavalinkServerInformationModelPropInit(options),
                     ConstructorParameterMetadataInitializer = LavalinkServerInformationModelCtorParamInit,
-                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkServerInformationModel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, new global::System.Type[] { typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkServerVersionModel), typeof(global::System.DateTimeOffset), typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkCommitInformationModel), typeof(string), typeof(string), typeof(global::System.Collections.Immutable.ImmutableArray<string>), typeof(global::System.Collections.Immutable.ImmutableArray<string>), typeof(global::System.Collections.Immutable.ImmutableArray<global::Lavalink4NET.Protocol.Models.Server.LavalinkPluginInformationModel>) }, modifiers: null),
+                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkServerInformationModel).GetConstructor(InstanceMemberBindingFlags, binder: null, new global::System.Type[] { typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkServerVersionModel), typeof(global::System.DateTimeOffset), typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkCommitInformationModel), typeof(string), typeof(string), typeof(global::System.Collections.Immutable.ImmutableArray<string>), typeof(global::System.Collections.Immutable.ImmutableArray<string>), typeof(global::System.Collections.Immutable.ImmutableArray<global::Lavalink4NET.Protocol.Models.Server.LavalinkPluginInformationModel>) }, modifiers: null),
                     SerializeHandler = null
                 };
 

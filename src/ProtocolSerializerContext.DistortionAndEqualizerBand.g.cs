@@ -24,7 +24,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "SinOffset",
                 JsonPropertyName = "sinOffset",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.DistortionFilterModel).GetProperty("SinOffset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, typeof(global::System.Nullable<float>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.DistortionFilterModel).GetProperty("SinOffset", InstanceMemberBindingFlags, null, typeof(global::System.Nullable<float>), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Nullable<float>>(options, info0);
 
@@ -43,7 +43,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "SinScale",
                 JsonPropertyName = "sinScale",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.DistortionFilterModel).GetProperty("SinScale", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, typeof(global::System.Nullable<float>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.DistortionFilterModel).GetProperty("SinScale", InstanceMemberBindingFlags, null, typeof(global::System.Nullable<float>), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Nullable<float>>(options, info1);
 
@@ -62,7 +62,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "CosOffset",
                 JsonPropertyName = "cosOffset",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.DistortionFilterModel).GetProperty("CosOffset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, typeof(global::System.Nullable<float>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.DistortionFilterModel).GetProperty("CosOffset", InstanceMemberBindingFlags, null, typeof(global::System.Nullable<float>), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Nullable<float>>(options, info2);
 
@@ -81,7 +81,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "CosScale",
                 JsonPropertyName = "cosScale",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.DistortionFilterModel).GetProperty("CosScale", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, typeof(global::System.Nullable<float>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.DistortionFilterModel).GetProperty("CosScale", InstanceMemberBindingFlags, null, typeof(global::System.Nullable<float>), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[3] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Nullable<float>>(options, info3);
 
@@ -100,7 +100,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "TanOffset",
                 JsonPropertyName = "tanOffset",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.DistortionFilterModel).GetProperty("TanOffset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, typeof(global::System.Nullable<float>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.DistortionFilterModel).GetProperty("TanOffset", InstanceMemberBindingFlags, null, typeof(global::System.Nullable<float>), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[4] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Nullable<float>>(options, info4);
 
@@ -119,7 +119,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "TanScale",
                 JsonPropertyName = "tanScale",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.DistortionFilterModel).GetProperty("TanScale", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, typeof(global::System.Nullable<float>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.DistortionFilterModel).GetProperty("TanScale", InstanceMemberBindingFlags, null, typeof(global::System.Nullable<float>), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[5] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Nullable<float>>(options, info5);
 
@@ -138,7 +138,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "Offset",
                 JsonPropertyName = "offset",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.DistortionFilterModel).GetProperty("Offset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, typeof(global::System.Nullable<float>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.DistortionFilterModel).GetProperty("Offset", InstanceMemberBindingFlags, null, typeof(global::System.Nullable<float>), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[6] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Nullable<float>>(options, info6);
 
@@ -157,7 +157,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "Scale",
                 JsonPropertyName = "scale",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.DistortionFilterModel).GetProperty("Scale", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, typeof(global::System.Nullable<float>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.DistortionFilterModel).GetProperty("Scale", InstanceMemberBindingFlags, null, typeof(global::System.Nullable<float>), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[7] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Nullable<float>>(options, info7);
 
@@ -330,7 +330,7 @@ namespace Lavalink4NET.Protocol
                     ObjectWithParameterizedConstructorCreator = static (object?[] args) => new global::Lavalink4NET.Protocol.Models.Filters.EqualizerBandModel((int)args[0]!, (float)args[1]!),
                     PropertyMetadataInitializer = _ => EqualizerBandModelPropInit(options),
                     ConstructorParameterMetadataInitializer = EqualizerBandModelCtorParamInit,
-                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.EqualizerBandModel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(int), typeof(float)}, null),
+                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.EqualizerBandModel).GetConstructor(InstanceMemberBindingFlags, null, new global::System.Type[]{typeof(int), typeof(float)}, null),
                     SerializeHandler = EqualizerBandModelSerializeHandler
                 };
 
@@ -361,7 +361,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "Band",
                 JsonPropertyName = "band",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.EqualizerBandModel).GetProperty("Band", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, typeof(int), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.EqualizerBandModel).GetProperty("Band", InstanceMemberBindingFlags, null, typeof(int), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, info0);
 
@@ -380,7 +380,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "Gain",
                 JsonPropertyName = "gain",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.EqualizerBandModel).GetProperty("Gain", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, typeof(float), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.EqualizerBandModel).GetProperty("Gain", InstanceMemberBindingFlags, null, typeof(float), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<float>(options, info1);
 

@@ -79,7 +79,7 @@ namespace Lavalink4NET.Protocol
                     ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Models.Filters.KaraokeFilterModel((global::System.Nullable<float>)args[0], (global::System.Nullable<float>)args[1], (global::System.Nullable<float>)args[2], (global::System.Nullable<float>)args[3]),
                     PropertyMetadataInitializer = _ => KaraokeFilterModelPropInit(options),
                     ConstructorParameterMetadataInitializer = KaraokeFilterModelCtorParamInit,
-                    ConstructorAttributeProviderFactory = () => typeof(global::Lavalink4NET.Protocol.Models.Filters.KaraokeFilterModel).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, new Type[] { typeof(global::System.Nullable<float>), typeof(global::System.Nullable<float>), typeof(global::System.Nullable<float>), typeof(global::System.Nullable<float>) }, modifiers: null),
+                    ConstructorAttributeProviderFactory = () => typeof(global::Lavalink4NET.Protocol.Models.Filters.KaraokeFilterModel).GetConstructor(InstanceMemberBindingFlags, binder: null, new Type[] { typeof(global::System.Nullable<float>), typeof(global::System.Nullable<float>), typeof(global::System.Nullable<float>), typeof(global::System.Nullable<float>) }, modifiers: null),
                     SerializeHandler = KaraokeFilterModelSerializeHandler
                 };
 
@@ -115,7 +115,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "Level",
                 JsonPropertyName = "level",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.KaraokeFilterModel).GetProperty("Level", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, returnType: typeof(global::System.Nullable<float>), types: global::System.Array.Empty<Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.KaraokeFilterModel).GetProperty("Level", InstanceMemberBindingFlags, binder: null, returnType: typeof(global::System.Nullable<float>), types: global::System.Array.Empty<Type>(), modifiers: null),
             };
             properties[0] = JsonMetadataServices.CreatePropertyInfo<global::System.Nullable<float>>(options, info0);
             var info1 = new JsonPropertyInfoValues<global::System.Nullable<float>>
@@ -133,7 +133,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "MonoLevel",
                 JsonPropertyName = "monoLevel",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.KaraokeFilterModel).GetProperty("MonoLevel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, returnType: typeof(global::System.Nullable<float>), types: global::System.Array.Empty<Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.KaraokeFilterModel).GetProperty("MonoLevel", InstanceMemberBindingFlags, binder: null, returnType: typeof(global::System.Nullable<float>), types: global::System.Array.Empty<Type>(), modifiers: null),
             };
             properties[1] = JsonMetadataServices.CreatePropertyInfo<global::System.Nullable<float>>(options, info1);
             var info2 = new JsonPropertyInfoValues<global::System.Nullable<float>>
@@ -151,7 +151,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "FilterBand",
                 JsonPropertyName = "filterBand",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.KaraokeFilterModel).GetProperty("FilterBand", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, returnType: typeof(global::System.Nullable<float>), types: global::System.Array.Empty<Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.KaraokeFilterModel).GetProperty("FilterBand", InstanceMemberBindingFlags, binder: null, returnType: typeof(global::System.Nullable<float>), types: global::System.Array.Empty<Type>(), modifiers: null),
             };
             properties[2] = JsonMetadataServices.CreatePropertyInfo<global::System.Nullable<float>>(options, info2);
             var info3 = new JsonPropertyInfoValues<global::System.Nullable<float>>
@@ -169,7 +169,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "FilterWidth",
                 JsonPropertyName = "filterWidth",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.KaraokeFilterModel).GetProperty("FilterWidth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, returnType: typeof(global::System.Nullable<float>), types: global::System.Array.Empty<Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.KaraokeFilterModel).GetProperty("FilterWidth", InstanceMemberBindingFlags, binder: null, returnType: typeof(global::System.Nullable<float>), types: global::System.Array.Empty<Type>(), modifiers: null),
             };
             properties[3] = JsonMetadataServices.CreatePropertyInfo<global::System.Nullable<float>>(options, info3);
             return properties;
@@ -292,7 +292,7 @@ namespace Lavalink4NET.Protocol
                     ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Models.Filters.LowPassFilterModel((global::System.Nullable<float>)args[0]),
                     PropertyMetadataInitializer = _ => LowPassFilterModelPropInit(options),
                     ConstructorParameterMetadataInitializer = LowPassFilterModelCtorParamInit,
-                    ConstructorAttributeProviderFactory = () => typeof(global::Lavalink4NET.Protocol.Models.Filters.LowPassFilterModel).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, new Type[] { typeof(global::System.Nullable<float>) }, modifiers: null),
+                    ConstructorAttributeProviderFactory = () => typeof(global::Lavalink4NET.Protocol.Models.Filters.LowPassFilterModel).GetConstructor(InstanceMemberBindingFlags, binder: null, new Type[] { typeof(global::System.Nullable<float>) }, modifiers: null),
                     SerializeHandler = LowPassFilterModelSerializeHandler
                 };
 
@@ -323,7 +323,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "SmoothingFactor",
                 JsonPropertyName = "smoothing",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.LowPassFilterModel).GetProperty("SmoothingFactor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, returnType: typeof(global::System.Nullable<float>), types: global::System.Array.Empty<Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.LowPassFilterModel).GetProperty("SmoothingFactor", InstanceMemberBindingFlags, binder: null, returnType: typeof(global::System.Nullable<float>), types: global::System.Array.Empty<Type>(), modifiers: null),
             };
             properties[0] = JsonMetadataServices.CreatePropertyInfo<global::System.Nullable<float>>(options, info0);
             return properties;
@@ -387,7 +387,7 @@ namespace Lavalink4NET.Protocol
                     ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel((global::System.Nullable<float>)args[0], (global::System.Nullable<global::System.Collections.Immutable.ImmutableArray<global::Lavalink4NET.Protocol.Models.Filters.EqualizerBandModel>>)args[1], (global::Lavalink4NET.Protocol.Models.Filters.KaraokeFilterModel)args[2], (global::Lavalink4NET.Protocol.Models.Filters.TimescaleFilterModel)args[3], (global::Lavalink4NET.Protocol.Models.Filters.TremoloFilterModel)args[4], (global::Lavalink4NET.Protocol.Models.Filters.VibratoFilterModel)args[5], (global::Lavalink4NET.Protocol.Models.Filters.RotationFilterModel)args[6], (global::Lavalink4NET.Protocol.Models.Filters.DistortionFilterModel)args[7], (global::Lavalink4NET.Protocol.Models.Filters.ChannelMixFilterModel)args[8], (global::Lavalink4NET.Protocol.Models.Filters.LowPassFilterModel)args[9]),
                     PropertyMetadataInitializer = _ => PlayerFilterMapModelPropInit(options),
                     ConstructorParameterMetadataInitializer = PlayerFilterMapModelCtorParamInit,
-                    ConstructorAttributeProviderFactory = () => typeof(global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, new Type[] { typeof(global::System.Nullable<float>), typeof(global::System.Nullable<global::System.Collections.Immutable.ImmutableArray<global::Lavalink4NET.Protocol.Models.Filters.EqualizerBandModel>>), typeof(global::Lavalink4NET.Protocol.Models.Filters.KaraokeFilterModel), typeof(global::Lavalink4NET.Protocol.Models.Filters.TimescaleFilterModel), typeof(global::Lavalink4NET.Protocol.Models.Filters.TremoloFilterModel), typeof(global::Lavalink4NET.Protocol.Models.Filters.VibratoFilterModel), typeof(global::Lavalink4NET.Protocol.Models.Filters.RotationFilterModel), typeof(global::Lavalink4NET.Protocol.Models.Filters.DistortionFilterModel), typeof(global::Lavalink4NET.Protocol.Models.Filters.ChannelMixFilterModel), typeof(global::Lavalink4NET.Protocol.Models.Filters.LowPassFilterModel) }, modifiers: null),
+                    ConstructorAttributeProviderFactory = () => typeof(global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel).GetConstructor(InstanceMemberBindingFlags, binder: null, new Type[] { typeof(global::System.Nullable<float>), typeof(global::System.Nullable<global::System.Collections.Immutable.ImmutableArray<global::Lavalink4NET.Protocol.Models.Filters.EqualizerBandModel>>), typeof(global::Lavalink4NET.Protocol.Models.Filters.KaraokeFilterModel), typeof(global::Lavalink4NET.Protocol.Models.Filters.TimescaleFilterModel), typeof(global::Lavalink4NET.Protocol.Models.Filters.TremoloFilterModel), typeof(global::Lavalink4NET.Protocol.Models.Filters.VibratoFilterModel), typeof(global::Lavalink4NET.Protocol.Models.Filters.RotationFilterModel), typeof(global::Lavalink4NET.Protocol.Models.Filters.DistortionFilterModel), typeof(global::Lavalink4NET.Protocol.Models.Filters.ChannelMixFilterModel), typeof(global::Lavalink4NET.Protocol.Models.Filters.LowPassFilterModel) }, modifiers: null),
                     SerializeHandler = null
                 };
 

@@ -209,7 +209,7 @@ namespace Lavalink4NET.Protocol
                     ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Models.Filters.ChannelMixFilterModel((float?)args[0], (float?)args[1], (float?)args[2], (float?)args[3]),
                     PropertyMetadataInitializer = _ => ChannelMixFilterModelPropInit(options),
                     ConstructorParameterMetadataInitializer = ChannelMixFilterModelCtorParamInit,
-                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.ChannelMixFilterModel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(float?), typeof(float?), typeof(float?), typeof(float?)}, null),
+                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.ChannelMixFilterModel).GetConstructor(InstanceMemberBindingFlags, null, new global::System.Type[]{typeof(float?), typeof(float?), typeof(float?), typeof(float?)}, null),
                     SerializeHandler = ChannelMixFilterModelSerializeHandler
                 };
 

@@ -27,7 +27,7 @@ namespace Lavalink4NET.Protocol
                     ConstructorParameterMetadataInitializer = null,
                     #if NET
                     ConstructorAttributeProviderFactory = 
-                        static () => typeof(Optional<bool>).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                        static () => typeof(Optional<bool>).GetConstructor(InstanceMemberBindingFlags, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
                     #endif
                     SerializeHandler = null
                 };
@@ -60,7 +60,7 @@ namespace Lavalink4NET.Protocol
                 JsonPropertyName = null,
                 #if NET
                 AttributeProviderFactory =
-                    static () => typeof(Optional<bool>).GetProperty("Value", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(bool), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                    static () => typeof(Optional<bool>).GetProperty("Value", InstanceMemberBindingFlags, binder: null, returnType: typeof(bool), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
                 #endif
             };
             properties[0] = JsonMetadataServices.CreatePropertyInfo<bool>(options, info0);
@@ -82,7 +82,7 @@ namespace Lavalink4NET.Protocol
                 JsonPropertyName = null,
                 #if NET
                 AttributeProviderFactory =
-                    static () => typeof(Optional<bool>).GetProperty("IsPresent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(bool), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                    static () => typeof(Optional<bool>).GetProperty("IsPresent", InstanceMemberBindingFlags, binder: null, returnType: typeof(bool), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
                 #endif
             };
             properties[1] = JsonMetadataServices.CreatePropertyInfo<bool>(options, info1);
@@ -101,7 +101,7 @@ namespace Lavalink4NET.Protocol
                     ConstructorParameterMetadataInitializer = null,
                     #if NET
                     ConstructorAttributeProviderFactory = 
-                        static () => typeof(Optional<float>).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                        static () => typeof(Optional<float>).GetConstructor(InstanceMemberBindingFlags, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
                     #endif
                     SerializeHandler = null
                 };
@@ -134,7 +134,7 @@ namespace Lavalink4NET.Protocol
                 JsonPropertyName = null,
                 #if NET
                 AttributeProviderFactory =
-                    static () => typeof(Optional<float>).GetProperty("Value", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(float), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                    static () => typeof(Optional<float>).GetProperty("Value", InstanceMemberBindingFlags, binder: null, returnType: typeof(float), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
                 #endif
             };
             properties[0] = JsonMetadataServices.CreatePropertyInfo<float>(options, info0);
@@ -156,7 +156,7 @@ namespace Lavalink4NET.Protocol
                 JsonPropertyName = null,
                 #if NET
                 AttributeProviderFactory =
-                    static () => typeof(Optional<float>).GetProperty("IsPresent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(bool), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                    static () => typeof(Optional<float>).GetProperty("IsPresent", InstanceMemberBindingFlags, binder: null, returnType: typeof(bool), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
                 #endif
             };
             properties[1] = JsonMetadataServices.CreatePropertyInfo<bool>(options, info1);
@@ -175,7 +175,7 @@ namespace Lavalink4NET.Protocol
                     ConstructorParameterMetadataInitializer = null,
                     #if NET
                     ConstructorAttributeProviderFactory = 
-                        static () => typeof(Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                        static () => typeof(Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>).GetConstructor(InstanceMemberBindingFlags, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
                     #endif
                     SerializeHandler = null
                 };
@@ -208,7 +208,7 @@ namespace Lavalink4NET.Protocol
                 JsonPropertyName = null,
                 #if NET
                 AttributeProviderFactory =
-                    static () => typeof(Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>).GetProperty("Value", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                    static () => typeof(Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>).GetProperty("Value", InstanceMemberBindingFlags, binder: null, returnType: typeof(global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
                 #endif
             };
             properties[0] = JsonMetadataServices.CreatePropertyInfo<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>(options, info0);
@@ -230,7 +230,7 @@ namespace Lavalink4NET.Protocol
                 JsonPropertyName = null,
                 #if NET
                 AttributeProviderFactory =
-                    static () => typeof(Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>).GetProperty("IsPresent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(bool), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                    static () => typeof(Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>).GetProperty("IsPresent", InstanceMemberBindingFlags, binder: null, returnType: typeof(bool), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
                 #endif
             };
             properties[1] = JsonMetadataServices.CreatePropertyInfo<bool>(options, info1);
@@ -249,7 +249,7 @@ namespace Lavalink4NET.Protocol
                     ConstructorParameterMetadataInitializer = null,
                     #if NET
                     ConstructorAttributeProviderFactory = 
-                        static () => typeof(Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                        static () => typeof(Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>).GetConstructor(InstanceMemberBindingFlags, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
                     #endif
                     SerializeHandler = null
                 };
@@ -282,7 +282,7 @@ namespace Lavalink4NET.Protocol
                 JsonPropertyName = null,
                 #if NET
                 AttributeProviderFactory =
-                    static () => typeof(Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>).GetProperty("Value", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(global::Lavalink4NET.Protocol.Requests.VoiceStateProperties), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                    static () => typeof(Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>).GetProperty("Value", InstanceMemberBindingFlags, binder: null, returnType: typeof(global::Lavalink4NET.Protocol.Requests.VoiceStateProperties), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
                 #endif
             };
             properties[0] = JsonMetadataServices.CreatePropertyInfo<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>(options, info0);
@@ -304,7 +304,7 @@ namespace Lavalink4NET.Protocol
                 JsonPropertyName = null,
                 #if NET
                 AttributeProviderFactory =
-                    static () => typeof(Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>).GetProperty("IsPresent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(bool), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                    static () => typeof(Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>).GetProperty("IsPresent", InstanceMemberBindingFlags, binder: null, returnType: typeof(bool), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
                 #endif
             };
             properties[1] = JsonMetadataServices.CreatePropertyInfo<bool>(options, info1);
@@ -323,7 +323,7 @@ namespace Lavalink4NET.Protocol
                     ConstructorParameterMetadataInitializer = null,
                     #if NET
                     ConstructorAttributeProviderFactory = 
-                        static () => typeof(Optional<global::System.TimeSpan?>).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                        static () => typeof(Optional<global::System.TimeSpan?>).GetConstructor(InstanceMemberBindingFlags, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
                     #endif
                     SerializeHandler = OptionalNullableTimeSpanSerializeHandler
                 };
@@ -356,7 +356,7 @@ namespace Lavalink4NET.Protocol
                 JsonPropertyName = null,
                 #if NET
                 AttributeProviderFactory =
-                    static () => typeof(Optional<global::System.TimeSpan?>).GetProperty("Value", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(global::System.TimeSpan?), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                    static () => typeof(Optional<global::System.TimeSpan?>).GetProperty("Value", InstanceMemberBindingFlags, binder: null, returnType: typeof(global::System.TimeSpan?), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
                 #endif
             };
             properties[0] = JsonMetadataServices.CreatePropertyInfo<global::System.TimeSpan?>(options, info0);
@@ -378,7 +378,7 @@ namespace Lavalink4NET.Protocol
                 JsonPropertyName = null,
                 #if NET
                 AttributeProviderFactory =
-                    static () => typeof(Optional<global::System.TimeSpan?>).GetProperty("IsPresent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(bool), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                    static () => typeof(Optional<global::System.TimeSpan?>).GetProperty("IsPresent", InstanceMemberBindingFlags, binder: null, returnType: typeof(bool), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
                 #endif
             };
             properties[1] = JsonMetadataServices.CreatePropertyInfo<bool>(options, info1);
@@ -416,7 +416,7 @@ namespace Lavalink4NET.Protocol
                     ConstructorParameterMetadataInitializer = null,
                     #if NET
                     ConstructorAttributeProviderFactory = 
-                        static () => typeof(Optional<global::System.TimeSpan>).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                        static () => typeof(Optional<global::System.TimeSpan>).GetConstructor(InstanceMemberBindingFlags, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
                     #endif
                     SerializeHandler = OptionalTimeSpanSerializeHandler
                 };
@@ -449,7 +449,7 @@ namespace Lavalink4NET.Protocol
                 JsonPropertyName = null,
                 #if NET
                 AttributeProviderFactory =
-                    static () => typeof(Optional<global::System.TimeSpan>).GetProperty("Value", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(global::System.TimeSpan), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                    static () => typeof(Optional<global::System.TimeSpan>).GetProperty("Value", InstanceMemberBindingFlags, binder: null, returnType: typeof(global::System.TimeSpan), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
                 #endif
             };
             properties[0] = JsonMetadataServices.CreatePropertyInfo<global::System.TimeSpan>(options, info0);
@@ -471,7 +471,7 @@ namespace Lavalink4NET.Protocol
                 JsonPropertyName = null,
                 #if NET
                 AttributeProviderFactory =
-                    static () => typeof(Optional<global::System.TimeSpan>).GetProperty("IsPresent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(bool), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                    static () => typeof(Optional<global::System.TimeSpan>).GetProperty("IsPresent", InstanceMemberBindingFlags, binder: null, returnType: typeof(bool), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
                 #endif
             };
             properties[1] = JsonMetadataServices.CreatePropertyInfo<bool>(options, info1);
@@ -509,7 +509,7 @@ namespace Lavalink4NET.Protocol
                     ConstructorParameterMetadataInitializer = null,
                     #if NET
                     ConstructorAttributeProviderFactory = 
-                        static () => typeof(Optional<string>).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                        static () => typeof(Optional<string>).GetConstructor(InstanceMemberBindingFlags, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
                     #endif
                     SerializeHandler = OptionalStringSerializeHandler
                 };
@@ -542,7 +542,7 @@ namespace Lavalink4NET.Protocol
                 JsonPropertyName = null,
                 #if NET
                 AttributeProviderFactory =
-                    static () => typeof(Optional<string>).GetProperty("Value", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(string), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                    static () => typeof(Optional<string>).GetProperty("Value", InstanceMemberBindingFlags, binder: null, returnType: typeof(string), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
                 #endif
             };
             properties[0] = JsonMetadataServices.CreatePropertyInfo<string>(options, info0);
@@ -564,7 +564,7 @@ namespace Lavalink4NET.Protocol
                 JsonPropertyName = null,
                 #if NET
                 AttributeProviderFactory =
-                    static () => typeof(Optional<string>).GetProperty("IsPresent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(bool), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                    static () => typeof(Optional<string>).GetProperty("IsPresent", InstanceMemberBindingFlags, binder: null, returnType: typeof(bool), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
                 #endif
             };
             properties[1] = JsonMetadataServices.CreatePropertyInfo<bool>(options, info1);
@@ -601,7 +601,7 @@ namespace Lavalink4NET.Protocol
                     ConstructorParameterMetadataInitializer = TrackEndEventPayloadCtorParamInit,
                     #if NET
                     ConstructorAttributeProviderFactory = 
-                        static () => typeof(global::Lavalink4NET.Protocol.Payloads.Events.TrackEndEventPayload).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(ulong), typeof(global::Lavalink4NET.Protocol.Models.TrackModel), typeof(global::Lavalink4NET.Protocol.Payloads.Events.TrackEndReason) }, modifiers: null),
+                        static () => typeof(global::Lavalink4NET.Protocol.Payloads.Events.TrackEndEventPayload).GetConstructor(InstanceMemberBindingFlags, binder: null, new global::System.Type[] { typeof(ulong), typeof(global::Lavalink4NET.Protocol.Models.TrackModel), typeof(global::Lavalink4NET.Protocol.Payloads.Events.TrackEndReason) }, modifiers: null),
                     #endif
                 };
 

@@ -126,7 +126,7 @@ namespace Lavalink4NET.Protocol
                     ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Payloads.PlayerStateModel((global::System.DateTimeOffset)args[0], (global::System.TimeSpan)args[1], (bool)args[2], (global::System.TimeSpan?)args[3]),
                     PropertyMetadataInitializer = _ => PlayerStateModelPropInit(options),
                     ConstructorParameterMetadataInitializer = PlayerStateModelCtorParamInit,
-                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.PlayerStateModel).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[]{typeof(global::System.DateTimeOffset), typeof(global::System.TimeSpan), typeof(bool), typeof(global::System.TimeSpan?)}, null),
+                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.PlayerStateModel).GetConstructor(InstanceMemberBindingFlags, null, new[]{typeof(global::System.DateTimeOffset), typeof(global::System.TimeSpan), typeof(bool), typeof(global::System.TimeSpan?)}, null),
                     SerializeHandler = null
                 };
 
@@ -155,7 +155,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "AbsoluteTimestamp",
                 JsonPropertyName = "time",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.PlayerStateModel).GetProperty("AbsoluteTimestamp", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(global::System.DateTimeOffset), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.PlayerStateModel).GetProperty("AbsoluteTimestamp", InstanceMemberBindingFlags, null, typeof(global::System.DateTimeOffset), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[0] = JsonMetadataServices.CreatePropertyInfo<global::System.DateTimeOffset>(options, info0);
             properties[0].IsRequired = true;
@@ -174,7 +174,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "Position",
                 JsonPropertyName = "position",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.PlayerStateModel).GetProperty("Position", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(global::System.TimeSpan), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.PlayerStateModel).GetProperty("Position", InstanceMemberBindingFlags, null, typeof(global::System.TimeSpan), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[1] = JsonMetadataServices.CreatePropertyInfo<global::System.TimeSpan>(options, info1);
             var info2 = new JsonPropertyInfoValues<bool>
@@ -192,7 +192,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "IsConnected",
                 JsonPropertyName = "connected",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.PlayerStateModel).GetProperty("IsConnected", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(bool), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.PlayerStateModel).GetProperty("IsConnected", InstanceMemberBindingFlags, null, typeof(bool), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[2] = JsonMetadataServices.CreatePropertyInfo<bool>(options, info2);
             properties[2].IsRequired = true;
@@ -211,7 +211,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "Latency",
                 JsonPropertyName = "ping",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.PlayerStateModel).GetProperty("Latency", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(global::System.TimeSpan?), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.PlayerStateModel).GetProperty("Latency", InstanceMemberBindingFlags, null, typeof(global::System.TimeSpan?), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[3] = JsonMetadataServices.CreatePropertyInfo<global::System.TimeSpan?>(options, info3);
             properties[3].IsRequired = true;
@@ -276,7 +276,7 @@ namespace Lavalink4NET.Protocol
                     ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Payloads.PlayerUpdatePayload((ulong)args[0], (global::Lavalink4NET.Protocol.Payloads.PlayerStateModel)args[1]),
                     PropertyMetadataInitializer = _ => PlayerUpdatePayloadPropInit(options),
                     ConstructorParameterMetadataInitializer = PlayerUpdatePayloadCtorParamInit,
-                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.PlayerUpdatePayload).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[]{typeof(ulong), typeof(global::Lavalink4NET.Protocol.Payloads.PlayerStateModel)}, null),
+                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.PlayerUpdatePayload).GetConstructor(InstanceMemberBindingFlags, null, new[]{typeof(ulong), typeof(global::Lavalink4NET.Protocol.Payloads.PlayerStateModel)}, null),
                     SerializeHandler = null
                 };
 
@@ -305,7 +305,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "GuildId",
                 JsonPropertyName = "guildId",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.PlayerUpdatePayload).GetProperty("GuildId", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(ulong), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.PlayerUpdatePayload).GetProperty("GuildId", InstanceMemberBindingFlags, null, typeof(ulong), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[0] = JsonMetadataServices.CreatePropertyInfo<ulong>(options, info0);
             properties[0].IsRequired = true;
@@ -324,7 +324,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "State",
                 JsonPropertyName = "state",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.PlayerUpdatePayload).GetProperty("State", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, typeof(global::Lavalink4NET.Protocol.Payloads.PlayerStateModel), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.PlayerUpdatePayload).GetProperty("State", InstanceMemberBindingFlags, null, typeof(global::Lavalink4NET.Protocol.Payloads.PlayerStateModel), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[1] = JsonMetadataServices.CreatePropertyInfo<global::Lavalink4NET.Protocol.Payloads.PlayerStateModel>(options, info1);
             properties[1].IsRequired = true;
@@ -373,7 +373,7 @@ namespace Lavalink4NET.Protocol
                     ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Payloads.ReadyPayload((bool)args[0], (string)args[1]),
                     PropertyMetadataInitializer = _ => ReadyPayloadPropInit(options),
                     ConstructorParameterMetadataInitializer = ReadyPayloadCtorParamInit,
-                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.ReadyPayload).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[]{typeof(bool), typeof(string)}, null),
+                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.ReadyPayload).GetConstructor(InstanceMemberBindingFlags, null, new[]{typeof(bool), typeof(string)}, null),
                     SerializeHandler = ReadyPayloadSerializeHandler
                 };
 

@@ -59,7 +59,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "GuildId",
                 JsonPropertyName = "guildId",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.PlayerInformationModel).GetProperty("GuildId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(ulong), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.PlayerInformationModel).GetProperty("GuildId", InstanceMemberBindingFlags, null, typeof(ulong), global::System.Array.Empty<global::System.Type>(), null),
             };
 
             properties[0] = JsonMetadataServices.CreatePropertyInfo<ulong>(options, info0);
@@ -80,7 +80,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "CurrentTrack",
                 JsonPropertyName = "track",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.PlayerInformationModel).GetProperty("CurrentTrack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Lavalink4NET.Protocol.Models.TrackModel), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.PlayerInformationModel).GetProperty("CurrentTrack", InstanceMemberBindingFlags, null, typeof(global::Lavalink4NET.Protocol.Models.TrackModel), global::System.Array.Empty<global::System.Type>(), null),
             };
 
             properties[1] = JsonMetadataServices.CreatePropertyInfo<global::Lavalink4NET.Protocol.Models.TrackModel>(options, info1);
@@ -100,7 +100,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "Volume",
                 JsonPropertyName = "volume",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.PlayerInformationModel).GetProperty("Volume", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(float), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.PlayerInformationModel).GetProperty("Volume", InstanceMemberBindingFlags, null, typeof(float), global::System.Array.Empty<global::System.Type>(), null),
             };
 
             properties[2] = JsonMetadataServices.CreatePropertyInfo<float>(options, info2);
@@ -121,7 +121,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "IsPaused",
                 JsonPropertyName = "paused",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.PlayerInformationModel).GetProperty("IsPaused", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(bool), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.PlayerInformationModel).GetProperty("IsPaused", InstanceMemberBindingFlags, null, typeof(bool), global::System.Array.Empty<global::System.Type>(), null),
             };
 
             properties[3] = JsonMetadataServices.CreatePropertyInfo<bool>(options, info3);
@@ -142,7 +142,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "VoiceState",
                 JsonPropertyName = "voice",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.PlayerInformationModel).GetProperty("VoiceState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Lavalink4NET.Protocol.Models.VoiceStateModel), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.PlayerInformationModel).GetProperty("VoiceState", InstanceMemberBindingFlags, null, typeof(global::Lavalink4NET.Protocol.Models.VoiceStateModel), global::System.Array.Empty<global::System.Type>(), null),
             };
 
             properties[4] = JsonMetadataServices.CreatePropertyInfo<global::Lavalink4NET.Protocol.Models.VoiceStateModel>(options, info4);
@@ -165,7 +165,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "Filters",
                 JsonPropertyName = "filters",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.PlayerInformationModel).GetProperty("Filters", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.PlayerInformationModel).GetProperty("Filters", InstanceMemberBindingFlags, null, typeof(global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel), global::System.Array.Empty<global::System.Type>(), null),
             };
 
             properties[5] = JsonMetadataServices.CreatePropertyInfo<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>(options, info5);
@@ -244,7 +244,7 @@ namespace Lavalink4NET.Protocol
                     ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Models.PlaylistInformationModel((string)args[0], (int?)args[1]),
                     PropertyMetadataInitializer = _ => PlaylistInformationModelPropInit(options),
                     ConstructorParameterMetadataInitializer = static () => PlaylistInformationModelCtorParamInit(),
-                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.PlaylistInformationModel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int?) }, null),
+                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.PlaylistInformationModel).GetConstructor(InstanceMemberBindingFlags, null, new global::System.Type[] { typeof(string), typeof(int?) }, null),
                     SerializeHandler = null
                 };
 
@@ -275,7 +275,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "Name",
                 JsonPropertyName = "name",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.PlaylistInformationModel).GetProperty("Name", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.PlaylistInformationModel).GetProperty("Name", InstanceMemberBindingFlags, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null),
             };
 
             properties[0] = JsonMetadataServices.CreatePropertyInfo<string>(options, info0);
@@ -298,7 +298,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "SelectedTrack",
                 JsonPropertyName = "selectedTrack",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.PlaylistInformationModel).GetProperty("SelectedTrack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(int?), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.PlaylistInformationModel).GetProperty("SelectedTrack", InstanceMemberBindingFlags, null, typeof(int?), global::System.Array.Empty<global::System.Type>(), null),
             };
 
             properties[1] = JsonMetadataServices.CreatePropertyInfo<int?>(options, info1);
@@ -339,7 +339,7 @@ namespace Lavalink4NET.Protocol
                     ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Models.RoutePlanners.FailingRoutePlannerAddressModel((string)args[0], (global::System.DateTimeOffset)args[1]),
                     PropertyMetadataInitializer = _ => FailingRoutePlannerAddressModelPropInit(options),
                     ConstructorParameterMetadataInitializer = static () => FailingRoutePlannerAddressModelCtorParamInit(),
-                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.FailingRoutePlannerAddressModel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(global::System.DateTimeOffset) }, null),
+                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.FailingRoutePlannerAddressModel).GetConstructor(InstanceMemberBindingFlags, null, new global::System.Type[] { typeof(string), typeof(global::System.DateTimeOffset) }, null),
                     SerializeHandler = null
                 };
 

@@ -59,7 +59,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "TrackData",
                 JsonPropertyName = "encodedTrack",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("TrackData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Lavalink4NET.Protocol.Optional<string>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("TrackData", InstanceMemberBindingFlags, null, typeof(global::Lavalink4NET.Protocol.Optional<string>), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[0] = JsonMetadataServices.CreatePropertyInfo(options, info0);
 
@@ -78,7 +78,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "Identifier",
                 JsonPropertyName = "identifier",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("Identifier", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Lavalink4NET.Protocol.Optional<string>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("Identifier", InstanceMemberBindingFlags, null, typeof(global::Lavalink4NET.Protocol.Optional<string>), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[1] = JsonMetadataServices.CreatePropertyInfo(options, info1);
 
@@ -97,7 +97,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "Position",
                 JsonPropertyName = "position",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("Position", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Lavalink4NET.Protocol.Optional<global::System.TimeSpan>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("Position", InstanceMemberBindingFlags, null, typeof(global::Lavalink4NET.Protocol.Optional<global::System.TimeSpan>), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[2] = JsonMetadataServices.CreatePropertyInfo(options, info2);
 
@@ -116,7 +116,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "EndTime",
                 JsonPropertyName = "endTime",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("EndTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Lavalink4NET.Protocol.Optional<global::System.TimeSpan>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("EndTime", InstanceMemberBindingFlags, null, typeof(global::Lavalink4NET.Protocol.Optional<global::System.TimeSpan>), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[3] = JsonMetadataServices.CreatePropertyInfo(options, info3);
 
@@ -135,7 +135,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "Volume",
                 JsonPropertyName = "volume",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("Volume", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Lavalink4NET.Protocol.Optional<float>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("Volume", InstanceMemberBindingFlags, null, typeof(global::Lavalink4NET.Protocol.Optional<float>), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[4] = JsonMetadataServices.CreatePropertyInfo(options, info4);
 
@@ -154,7 +154,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "IsPaused",
                 JsonPropertyName = "paused",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("IsPaused", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Lavalink4NET.Protocol.Optional<bool>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("IsPaused", InstanceMemberBindingFlags, null, typeof(global::Lavalink4NET.Protocol.Optional<bool>), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[5] = JsonMetadataServices.CreatePropertyInfo(options, info5);
 
@@ -173,7 +173,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "Filters",
                 JsonPropertyName = "filters",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("Filters", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Lavalink4NET.Protocol.Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("Filters", InstanceMemberBindingFlags, null, typeof(global::Lavalink4NET.Protocol.Optional<global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel>), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[6] = JsonMetadataServices.CreatePropertyInfo(options, info6);
 
@@ -192,7 +192,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "VoiceState",
                 JsonPropertyName = "voice",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("VoiceState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Lavalink4NET.Protocol.Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.PlayerUpdateProperties).GetProperty("VoiceState", InstanceMemberBindingFlags, null, typeof(global::Lavalink4NET.Protocol.Optional<global::Lavalink4NET.Protocol.Requests.VoiceStateProperties>), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[7] = JsonMetadataServices.CreatePropertyInfo(options, info7);
 
@@ -214,7 +214,7 @@ namespace Lavalink4NET.Protocol
                     ObjectWithParameterizedConstructorCreator = null,
                     PropertyMetadataInitializer = _ => SessionUpdatePropertiesPropInit(options),
                     ConstructorParameterMetadataInitializer = null,
-                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.SessionUpdateProperties).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Array.Empty<global::System.Type>(), null),
+                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.SessionUpdateProperties).GetConstructor(InstanceMemberBindingFlags, null, global::System.Array.Empty<global::System.Type>(), null),
                     SerializeHandler = null,
                 };
 
@@ -246,7 +246,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "IsSessionResumptionEnabled",
                 JsonPropertyName = "resuming",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.SessionUpdateProperties).GetProperty("IsSessionResumptionEnabled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Lavalink4NET.Protocol.Optional<bool>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.SessionUpdateProperties).GetProperty("IsSessionResumptionEnabled", InstanceMemberBindingFlags, null, typeof(global::Lavalink4NET.Protocol.Optional<bool>), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[0] = JsonMetadataServices.CreatePropertyInfo(options, info0);
 
@@ -265,7 +265,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "Timeout",
                 JsonPropertyName = "timeout",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.SessionUpdateProperties).GetProperty("Timeout", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Lavalink4NET.Protocol.Optional<global::System.TimeSpan?>), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.SessionUpdateProperties).GetProperty("Timeout", InstanceMemberBindingFlags, null, typeof(global::Lavalink4NET.Protocol.Optional<global::System.TimeSpan?>), global::System.Array.Empty<global::System.Type>(), null),
             };
             properties[1] = JsonMetadataServices.CreatePropertyInfo(options, info1);
 

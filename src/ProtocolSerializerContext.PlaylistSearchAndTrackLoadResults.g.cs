@@ -94,7 +94,7 @@ using System.CodeDom.Compiler;
                     ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Responses.PlaylistLoadResultModel(((global::Lavalink4NET.Protocol.Responses.PlaylistLoadResultData)args[0])!),
                     PropertyMetadataInitializer = _ => PlaylistLoadResultModelPropInit(options),
                     ConstructorParameterMetadataInitializer = PlaylistLoadResultModelCtorParamInit,
-                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Responses.PlaylistLoadResultModel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, new global::System.Type[] { typeof(global::Lavalink4NET.Protocol.Responses.PlaylistLoadResultData) }, modifiers: null),
+                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Responses.PlaylistLoadResultModel).GetConstructor(InstanceMemberBindingFlags, binder: null, new global::System.Type[] { typeof(global::Lavalink4NET.Protocol.Responses.PlaylistLoadResultData) }, modifiers: null),
                     SerializeHandler = PlaylistLoadResultModelSerializeHandler
                 };
 
@@ -125,7 +125,7 @@ using System.CodeDom.Compiler;
                 NumberHandling = null,
                 PropertyName = "Data",
                 JsonPropertyName = "data",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Responses.PlaylistLoadResultModel).GetProperty("Data", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, typeof(global::Lavalink4NET.Protocol.Responses.PlaylistLoadResultData), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Responses.PlaylistLoadResultModel).GetProperty("Data", InstanceMemberBindingFlags, binder: null, typeof(global::Lavalink4NET.Protocol.Responses.PlaylistLoadResultData), global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
             properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info0);
             properties[0].IsRequired = true;
@@ -176,7 +176,7 @@ using System.CodeDom.Compiler;
                     ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Responses.SearchLoadResultModel(((global::System.Collections.Immutable.ImmutableArray<global::Lavalink4NET.Protocol.Models.TrackModel>)args[0])!),
                     PropertyMetadataInitializer = _ => SearchLoadResultModelPropInit(options),
                     ConstructorParameterMetadataInitializer = SearchLoadResultModelCtorParamInit,
-                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Responses.SearchLoadResultModel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, new global::System.Type[] { typeof(global::System.Collections.Immutable.ImmutableArray<global::Lavalink4NET.Protocol.Models.TrackModel>) }, modifiers: null),
+                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Responses.SearchLoadResultModel).GetConstructor(InstanceMemberBindingFlags, binder: null, new global::System.Type[] { typeof(global::System.Collections.Immutable.ImmutableArray<global::Lavalink4NET.Protocol.Models.TrackModel>) }, modifiers: null),
                     SerializeHandler = SearchLoadResultModelSerializeHandler
                 };
 
@@ -207,7 +207,7 @@ using System.CodeDom.Compiler;
                 NumberHandling = null,
                 PropertyName = "Data",
                 JsonPropertyName = "data",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Responses.SearchLoadResultModel).GetProperty("Data", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, typeof(global::System.Collections.Immutable.ImmutableArray<global::Lavalink4NET.Protocol.Models.TrackModel>), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Responses.SearchLoadResultModel).GetProperty("Data", InstanceMemberBindingFlags, binder: null, typeof(global::System.Collections.Immutable.ImmutableArray<global::Lavalink4NET.Protocol.Models.TrackModel>), global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
             properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info0);
             properties[0].IsRequired = true;
@@ -256,7 +256,7 @@ using System.CodeDom.Compiler;
                     ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Responses.TrackLoadResultModel(((global::Lavalink4NET.Protocol.Models.TrackModel)args[0])!),
                     PropertyMetadataInitializer = _ => TrackLoadResultModelPropInit(options),
                     ConstructorParameterMetadataInitializer = TrackLoadResultModelCtorParamInit,
-                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Responses.TrackLoadResultModel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, new global::System.Type[] { typeof(global::Lavalink4NET.Protocol.Models.TrackModel) }, modifiers: null),
+                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Responses.TrackLoadResultModel).GetConstructor(InstanceMemberBindingFlags, binder: null, new global::System.Type[] { typeof(global::Lavalink4NET.Protocol.Models.TrackModel) }, modifiers: null),
                     SerializeHandler = TrackLoadResultModelSerializeHandler
                 };
 
@@ -287,7 +287,7 @@ using System.CodeDom.Compiler;
                 NumberHandling = null,
                 PropertyName = "Data",
                 JsonPropertyName = "data",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Responses.TrackLoadResultModel).GetProperty("Data", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, typeof(global::Lavalink4NET.Protocol.Models.TrackModel), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Responses.TrackLoadResultModel).GetProperty("Data", InstanceMemberBindingFlags, binder: null, typeof(global::Lavalink4NET.Protocol.Models.TrackModel), global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
             properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info0);
             properties[0].IsRequired = true;

@@ -44,7 +44,7 @@ internal sealed partial class ProtocolSerializerContext : JsonSerializerContext
             NumberHandling = default,
             PropertyName = "SessionResumed",
             JsonPropertyName = "resumed",
-            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.ReadyPayload).GetProperty("SessionResumed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, returnType: typeof(bool), types: global::System.Array.Empty<global::System.Type>(), modifiers: null)
+            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.ReadyPayload).GetProperty("SessionResumed", InstanceMemberBindingFlags, binder: null, returnType: typeof(bool), types: global::System.Array.Empty<global::System.Type>(), modifiers: null)
         };
         // IsRequired makes deserialization throw a JsonException when "resumed" is missing,
         // instead of quietly leaving false.
@@ -66,7 +66,7 @@ internal sealed partial class ProtocolSerializerContext : JsonSerializerContext
             NumberHandling = default,
             PropertyName = "SessionId",
             JsonPropertyName = "sessionId",
-            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.ReadyPayload).GetProperty("SessionId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, returnType: typeof(string), types: global::System.Array.Empty<global::System.Type>(), modifiers: null)
+            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.ReadyPayload).GetProperty("SessionId", InstanceMemberBindingFlags, binder: null, returnType: typeof(string), types: global::System.Array.Empty<global::System.Type>(), modifiers: null)
         };
         properties[1] = JsonMetadataServices.CreatePropertyInfo(options, info1);
         // IsGetNullable and IsSetNullable false mean a null "sessionId" is rejected in both
@@ -151,7 +151,7 @@ internal sealed partial class ProtocolSerializerContext : JsonSerializerContext
                 ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Payloads.StatisticsPayload((int)args[0], (int)args[1], (global::System.TimeSpan)args[2], (global::Lavalink4NET.Protocol.Models.Usage.ServerMemoryUsageStatisticsModel)args[3], (global::Lavalink4NET.Protocol.Models.Usage.ServerProcessorUsageStatisticsModel)args[4], (global::Lavalink4NET.Protocol.Models.Usage.ServerFrameStatisticsModel)args[5]),
                 PropertyMetadataInitializer = _ => StatisticsPayloadPropInit(options),
                 ConstructorParameterMetadataInitializer = StatisticsPayloadCtorParamInit,
-                ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.StatisticsPayload).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, new global::System.Type[]{typeof(int), typeof(int), typeof(global::System.TimeSpan), typeof(global::Lavalink4NET.Protocol.Models.Usage.ServerMemoryUsageStatisticsModel), typeof(global::Lavalink4NET.Protocol.Models.Usage.ServerProcessorUsageStatisticsModel), typeof(global::Lavalink4NET.Protocol.Models.Usage.ServerFrameStatisticsModel)}, modifiers: null),
+                ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.StatisticsPayload).GetConstructor(InstanceMemberBindingFlags, binder: null, new global::System.Type[]{typeof(int), typeof(int), typeof(global::System.TimeSpan), typeof(global::Lavalink4NET.Protocol.Models.Usage.ServerMemoryUsageStatisticsModel), typeof(global::Lavalink4NET.Protocol.Models.Usage.ServerProcessorUsageStatisticsModel), typeof(global::Lavalink4NET.Protocol.Models.Usage.ServerFrameStatisticsModel)}, modifiers: null),
                 SerializeHandler = null
             };
 
@@ -186,7 +186,7 @@ internal sealed partial class ProtocolSerializerContext : JsonSerializerContext
             NumberHandling = default,
             PropertyName = "ConnectedPlayers",
             JsonPropertyName = "players",
-            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.StatisticsPayload).GetProperty("ConnectedPlayers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, returnType: typeof(int), types: global::System.Array.Empty<global::System.Type>(), modifiers: null)
+            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.StatisticsPayload).GetProperty("ConnectedPlayers", InstanceMemberBindingFlags, binder: null, returnType: typeof(int), types: global::System.Array.Empty<global::System.Type>(), modifiers: null)
         };
         properties[0] = JsonMetadataServices.CreatePropertyInfo(options, info0);
         properties[0].IsRequired = true;
@@ -206,7 +206,7 @@ internal sealed partial class ProtocolSerializerContext : JsonSerializerContext
             NumberHandling = default,
             PropertyName = "PlayingPlayers",
             JsonPropertyName = "playingPlayers",
-            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.StatisticsPayload).GetProperty("PlayingPlayers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, returnType: typeof(int), types: global::System.Array.Empty<global::System.Type>(), modifiers: null)
+            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.StatisticsPayload).GetProperty("PlayingPlayers", InstanceMemberBindingFlags, binder: null, returnType: typeof(int), types: global::System.Array.Empty<global::System.Type>(), modifiers: null)
         };
         properties[1] = JsonMetadataServices.CreatePropertyInfo(options, info1);
         properties[1].IsRequired = true;
@@ -226,7 +226,7 @@ internal sealed partial class ProtocolSerializerContext : JsonSerializerContext
             NumberHandling = default,
             PropertyName = "Uptime",
             JsonPropertyName = "uptime",
-            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.StatisticsPayload).GetProperty("Uptime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, returnType: typeof(global::System.TimeSpan), types: global::System.Array.Empty<global::System.Type>(), modifiers: null)
+            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.StatisticsPayload).GetProperty("Uptime", InstanceMemberBindingFlags, binder: null, returnType: typeof(global::System.TimeSpan), types: global::System.Array.Empty<global::System.Type>(), modifiers: null)
         };
         // Uptime is required: a payload without "uptime" fails rather than yielding TimeSpan.Zero.
         properties[2] = JsonMetadataServices.CreatePropertyInfo(options, info2);
@@ -247,7 +247,7 @@ internal sealed partial class ProtocolSerializerContext : JsonSerializerContext
             NumberHandling = default,
             PropertyName = "MemoryUsage",
             JsonPropertyName = "memory",
-            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.StatisticsPayload).GetProperty("MemoryUsage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, returnType: typeof(global::Lavalink4NET.Protocol.Models.Usage.ServerMemoryUsageStatisticsModel), types: global::System.Array.Empty<global::System.Type>(), modifiers: null)
+            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.StatisticsPayload).GetProperty("MemoryUsage", InstanceMemberBindingFlags, binder: null, returnType: typeof(global::Lavalink4NET.Protocol.Models.Usage.ServerMemoryUsageStatisticsModel), types: global::System.Array.Empty<global::System.Type>(), modifiers: null)
         };
         properties[3] = JsonMetadataServices.CreatePropertyInfo(options, info3);
         properties[3].IsRequired = true;
@@ -272,7 +272,7 @@ internal sealed partial class ProtocolSerializerContext : JsonSerializerContext
             NumberHandling = default,
             PropertyName = "ProcessorUsage",
             JsonPropertyName = "cpu",
-            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.StatisticsPayload).GetProperty("ProcessorUsage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, returnType: typeof(global::Lavalink4NET.Protocol.Models.Usage.ServerProcessorUsageStatisticsModel), types: global::System.Array.Empty<global::System.Type>(), modifiers: null)
+            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.StatisticsPayload).GetProperty("ProcessorUsage", InstanceMemberBindingFlags, binder: null, returnType: typeof(global::Lavalink4NET.Protocol.Models.Usage.ServerProcessorUsageStatisticsModel), types: global::System.Array.Empty<global::System.Type>(), modifiers: null)
         };
         properties[4] = JsonMetadataServices.CreatePropertyInfo(options, info4);
         properties[4].IsRequired = true;
@@ -296,7 +296,7 @@ internal sealed partial class ProtocolSerializerContext : JsonSerializerContext
             NumberHandling = default,
             PropertyName = "FrameStatistics",
             JsonPropertyName = "frameStats",
-            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.StatisticsPayload).GetProperty("FrameStatistics", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, returnType: typeof(global::Lavalink4NET.Protocol.Models.Usage.ServerFrameStatisticsModel), types: global::System.Array.Empty<global::System.Type>(), modifiers: null)
+            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.StatisticsPayload).GetProperty("FrameStatistics", InstanceMemberBindingFlags, binder: null, returnType: typeof(global::Lavalink4NET.Protocol.Models.Usage.ServerFrameStatisticsModel), types: global::System.Array.Empty<global::System.Type>(), modifiers: null)
         };
         // A missing "frameStats" reaches the constructor as null, because its parameter is
         // nullable and has no default value.
@@ -388,7 +388,7 @@ internal sealed partial class ProtocolSerializerContext : JsonSerializerContext
                 ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Payloads.TrackExceptionModel((string)args[0], (global::Lavalink4NET.Protocol.Models.ExceptionSeverity)args[1], (string)args[2]),
                 PropertyMetadataInitializer = _ => TrackExceptionModelPropInit(options),
                 ConstructorParameterMetadataInitializer = TrackExceptionModelCtorParamInit,
-                ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.TrackExceptionModel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, new global::System.Type[]{typeof(string), typeof(global::Lavalink4NET.Protocol.Models.ExceptionSeverity), typeof(string)}, modifiers: null),
+                ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.TrackExceptionModel).GetConstructor(InstanceMemberBindingFlags, binder: null, new global::System.Type[]{typeof(string), typeof(global::Lavalink4NET.Protocol.Models.ExceptionSeverity), typeof(string)}, modifiers: null),
                 SerializeHandler = TrackExceptionModelSerializeHandler
             };
 

@@ -41,7 +41,7 @@ internal sealed partial class ProtocolSerializerContext
                 ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Models.Filters.RotationFilterModel((global::System.Nullable<float>)args[0]),
                 PropertyMetadataInitializer = _ => RotationFilterModelPropInit(options),
                 ConstructorParameterMetadataInitializer = RotationFilterModelCtorParamInit,
-                ConstructorAttributeProviderFactory = static () => (global::System.Reflection.ICustomAttributeProvider)typeof(global::Lavalink4NET.Protocol.Models.Filters.RotationFilterModel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(global::System.Nullable<float>) }, modifiers: null),
+                ConstructorAttributeProviderFactory = static () => (global::System.Reflection.ICustomAttributeProvider)typeof(global::Lavalink4NET.Protocol.Models.Filters.RotationFilterModel).GetConstructor(InstanceMemberBindingFlags, binder: null, new global::System.Type[] { typeof(global::System.Nullable<float>) }, modifiers: null),
                 SerializeHandler = RotationFilterModelSerializeHandler,
             };
 
@@ -83,7 +83,7 @@ internal sealed partial class ProtocolSerializerContext
             NumberHandling = default,
             PropertyName = "Frequency",
             JsonPropertyName = "rotationHz",
-            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.RotationFilterModel).GetProperty("Frequency", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(global::System.Nullable<float>), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.RotationFilterModel).GetProperty("Frequency", InstanceMemberBindingFlags, binder: null, returnType: typeof(global::System.Nullable<float>), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
         };
 
         // The slot index is also the order in which properties are listed for this type.
@@ -257,7 +257,7 @@ internal sealed partial class ProtocolSerializerContext
                 ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Models.Filters.TimescaleFilterModel((global::System.Nullable<float>)args[0], (global::System.Nullable<float>)args[1], (global::System.Nullable<float>)args[2]),
                 PropertyMetadataInitializer = _ => TimescaleFilterModelPropInit(options),
                 ConstructorParameterMetadataInitializer = TimescaleFilterModelCtorParamInit,
-                ConstructorAttributeProviderFactory = static () => (global::System.Reflection.ICustomAttributeProvider)typeof(global::Lavalink4NET.Protocol.Models.Filters.TimescaleFilterModel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(global::System.Nullable<float>), typeof(global::System.Nullable<float>), typeof(global::System.Nullable<float>) }, modifiers: null),
+                ConstructorAttributeProviderFactory = static () => (global::System.Reflection.ICustomAttributeProvider)typeof(global::Lavalink4NET.Protocol.Models.Filters.TimescaleFilterModel).GetConstructor(InstanceMemberBindingFlags, binder: null, new global::System.Type[] { typeof(global::System.Nullable<float>), typeof(global::System.Nullable<float>), typeof(global::System.Nullable<float>) }, modifiers: null),
                 SerializeHandler = TimescaleFilterModelSerializeHandler,
             };
 
@@ -294,7 +294,7 @@ internal sealed partial class ProtocolSerializerContext
             NumberHandling = default,
             PropertyName = "Speed",
             JsonPropertyName = "speed",
-            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.TimescaleFilterModel).GetProperty("Speed", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(global::System.Nullable<float>), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.TimescaleFilterModel).GetProperty("Speed", InstanceMemberBindingFlags, binder: null, returnType: typeof(global::System.Nullable<float>), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
         };
 
         properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Nullable<float>>(options, info0);
@@ -314,7 +314,7 @@ internal sealed partial class ProtocolSerializerContext
             NumberHandling = default,
             PropertyName = "Pitch",
             JsonPropertyName = "pitch",
-            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.TimescaleFilterModel).GetProperty("Pitch", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(global::System.Nullable<float>), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.TimescaleFilterModel).GetProperty("Pitch", InstanceMemberBindingFlags, binder: null, returnType: typeof(global::System.Nullable<float>), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
         };
 
         properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Nullable<float>>(options, info1);
@@ -334,7 +334,7 @@ internal sealed partial class ProtocolSerializerContext
             NumberHandling = default,
             PropertyName = "Rate",
             JsonPropertyName = "rate",
-            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.TimescaleFilterModel).GetProperty("Rate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(global::System.Nullable<float>), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.TimescaleFilterModel).GetProperty("Rate", InstanceMemberBindingFlags, binder: null, returnType: typeof(global::System.Nullable<float>), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
         };
 
         properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Nullable<float>>(options, info2);
@@ -438,7 +438,7 @@ internal sealed partial class ProtocolSerializerContext
                 ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Models.Filters.TremoloFilterModel((global::System.Nullable<float>)args[0], (global::System.Nullable<float>)args[1]),
                 PropertyMetadataInitializer = _ => TremoloFilterModelPropInit(options),
                 ConstructorParameterMetadataInitializer = TremoloFilterModelCtorParamInit,
-                ConstructorAttributeProviderFactory = static () => (global::System.Reflection.ICustomAttributeProvider)typeof(global::Lavalink4NET.Protocol.Models.Filters.TremoloFilterModel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, new global::System.Type[] { typeof(global::System.Nullable<float>), typeof(global::System.Nullable<float>) }, modifiers: null),
+                ConstructorAttributeProviderFactory = static () => (global::System.Reflection.ICustomAttributeProvider)typeof(global::Lavalink4NET.Protocol.Models.Filters.TremoloFilterModel).GetConstructor(InstanceMemberBindingFlags, binder: null, new global::System.Type[] { typeof(global::System.Nullable<float>), typeof(global::System.Nullable<float>) }, modifiers: null),
                 SerializeHandler = TremoloFilterModelSerializeHandler,
             };
 

@@ -22,7 +22,7 @@ namespace Lavalink4NET.Protocol
                     ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerInformationModel((global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerType?)args[0], (global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerDetailsModel)args[1]),
                     PropertyMetadataInitializer = _ => RoutePlannerInformationModelPropInit(options),
                     ConstructorParameterMetadataInitializer = RoutePlannerInformationModelCtorParamInit,
-                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerInformationModel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, [typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerType?), typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerDetailsModel)], modifiers: null),
+                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerInformationModel).GetConstructor(InstanceMemberBindingFlags, binder: null, [typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerType?), typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerDetailsModel)], modifiers: null),
                     SerializeHandler = RoutePlannerInformationModelSerializeHandler,
                 };
 
@@ -53,7 +53,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "Type",
                 JsonPropertyName = "class",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerInformationModel).GetProperty("Type", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, returnType: typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerType?), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerInformationModel).GetProperty("Type", InstanceMemberBindingFlags, binder: null, returnType: typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerType?), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
             properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerType?>(options, info0);
@@ -74,7 +74,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "Details",
                 JsonPropertyName = "details",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerInformationModel).GetProperty("Details", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, returnType: typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerDetailsModel), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerInformationModel).GetProperty("Details", InstanceMemberBindingFlags, binder: null, returnType: typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerDetailsModel), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
             properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerDetailsModel>(options, info1);
@@ -143,7 +143,7 @@ namespace Lavalink4NET.Protocol
                     ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerIpBlockModel((global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerIpBlockType)args[0], (string)args[1]),
                     PropertyMetadataInitializer = _ => RoutePlannerIpBlockModelPropInit(options),
                     ConstructorParameterMetadataInitializer = RoutePlannerIpBlockModelCtorParamInit,
-                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerIpBlockModel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, [typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerIpBlockType), typeof(string)], modifiers: null),
+                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerIpBlockModel).GetConstructor(InstanceMemberBindingFlags, binder: null, [typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerIpBlockType), typeof(string)], modifiers: null),
                     SerializeHandler = RoutePlannerIpBlockModelSerializeHandler,
                 };
 
@@ -174,7 +174,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "Type",
                 JsonPropertyName = "type",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerIpBlockModel).GetProperty("Type", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, returnType: typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerIpBlockType), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerIpBlockModel).GetProperty("Type", InstanceMemberBindingFlags, binder: null, returnType: typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerIpBlockType), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
             properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerIpBlockType>(options, info0);
@@ -195,7 +195,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "Size",
                 JsonPropertyName = "size",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerIpBlockModel).GetProperty("Size", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, returnType: typeof(string), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.RoutePlanners.RoutePlannerIpBlockModel).GetProperty("Size", InstanceMemberBindingFlags, binder: null, returnType: typeof(string), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
             properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info1);

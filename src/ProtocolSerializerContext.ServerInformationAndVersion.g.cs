@@ -39,7 +39,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "Version",
                 JsonPropertyName = "version",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkServerInformationModel).GetProperty("Version", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkServerVersionModel), System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkServerInformationModel).GetProperty("Version", InstanceMemberBindingFlags, binder: null, typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkServerVersionModel), System.Array.Empty<global::System.Type>(), modifiers: null),
             };
             properties[0] = JsonMetadataServices.CreatePropertyInfo<global::Lavalink4NET.Protocol.Models.Server.LavalinkServerVersionModel>(options, info0);
             properties[0].IsRequired = true;
@@ -61,7 +61,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "BuiltAt",
                 JsonPropertyName = "buildTime",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkServerInformationModel).GetProperty("BuiltAt", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, typeof(global::System.DateTimeOffset), System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkServerInformationModel).GetProperty("BuiltAt", InstanceMemberBindingFlags, binder: null, typeof(global::System.DateTimeOffset), System.Array.Empty<global::System.Type>(), modifiers: null),
             };
             properties[1] = JsonMetadataServices.CreatePropertyInfo<global::System.DateTimeOffset>(options, info1);
             properties[1].IsRequired = true;
@@ -81,7 +81,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "CommitInformation",
                 JsonPropertyName = "git",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkServerInformationModel).GetProperty("CommitInformation", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkCommitInformationModel), System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkServerInformationModel).GetProperty("CommitInformation", InstanceMemberBindingFlags, binder: null, typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkCommitInformationModel), System.Array.Empty<global::System.Type>(), modifiers: null),
             };
             properties[2] = JsonMetadataServices.CreatePropertyInfo<global::Lavalink4NET.Protocol.Models.Server.LavalinkCommitInformationModel>(options, info2);
             properties[2].IsRequired = true;
@@ -103,7 +103,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "JavaVersion",
                 JsonPropertyName = "jvm",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkServerInformationModel).GetProperty("JavaVersion", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, typeof(string), System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkServerInformationModel).GetProperty("JavaVersion", InstanceMemberBindingFlags, binder: null, typeof(string), System.Array.Empty<global::System.Type>(), modifiers: null),
             };
             properties[3] = JsonMetadataServices.CreatePropertyInfo<string>(options, info3);
             properties[3].IsRequired = true;
@@ -125,7 +125,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "LavaplayerVersion",
                 JsonPropertyName = "lavaplayer",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkServerInformationModel).GetProperty("LavaplayerVersion", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, typeof(string), System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkServerInformationModel).GetProperty("LavaplayerVersion", InstanceMemberBindingFlags, binder: null, typeof(string), System.Array.Empty<global::System.Type>(), modifiers: null),
             };
             properties[4] = JsonMetadataServices.CreatePropertyInfo<string>(options, info4);
             properties[4].IsRequired = true;
@@ -147,7 +147,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "AvailableSourceManagers",
                 JsonPropertyName = "sourceManagers",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkServerInformationModel).GetProperty("AvailableSourceManagers", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, typeof(global::System.Collections.Immutable.ImmutableArray<string>), System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkServerInformationModel).GetProperty("AvailableSourceManagers", InstanceMemberBindingFlags, binder: null, typeof(global::System.Collections.Immutable.ImmutableArray<string>), System.Array.Empty<global::System.Type>(), modifiers: null),
             };
             properties[5] = JsonMetadataServices.CreatePropertyInfo<global::System.Collections.Immutable.ImmutableArray<string>>(options, info5);
             properties[5].IsRequired = true;
@@ -167,7 +167,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "AvailableFilters",
                 JsonPropertyName = "filters",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkServerInformationModel).GetProperty("AvailableFilters", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, typeof(global::System.Collections.Immutable.ImmutableArray<string>), System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkServerInformationModel).GetProperty("AvailableFilters", InstanceMemberBindingFlags, binder: null, typeof(global::System.Collections.Immutable.ImmutableArray<string>), System.Array.Empty<global::System.Type>(), modifiers: null),
             };
             properties[6] = JsonMetadataServices.CreatePropertyInfo<global::System.Collections.Immutable.ImmutableArray<string>>(options, info6);
             properties[6].IsRequired = true;
@@ -187,7 +187,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "Plugins",
                 JsonPropertyName = "plugins",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkServerInformationModel).GetProperty("Plugins", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, typeof(global::System.Collections.Immutable.ImmutableArray<global::Lavalink4NET.Protocol.Models.Server.LavalinkPluginInformationModel>), System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkServerInformationModel).GetProperty("Plugins", InstanceMemberBindingFlags, binder: null, typeof(global::System.Collections.Immutable.ImmutableArray<global::Lavalink4NET.Protocol.Models.Server.LavalinkPluginInformationModel>), System.Array.Empty<global::System.Type>(), modifiers: null),
             };
             properties[7] = JsonMetadataServices.CreatePropertyInfo<global::System.Collections.Immutable.ImmutableArray<global::Lavalink4NET.Protocol.Models.Server.LavalinkPluginInformationModel>>(options, info7);
             properties[7].IsRequired = true;
@@ -286,7 +286,7 @@ namespace Lavalink4NET.Protocol
                     ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Models.Server.LavalinkServerVersionModel((string)args[0], (int)args[1], (int)args[2], (int)args[3], (string)args[4]),
                     PropertyMetadataInitializer = _ => LavalinkServerVersionModelPropInit(options),
                     ConstructorParameterMetadataInitializer = LavalinkServerVersionModelCtorParamInit,
-                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkServerVersionModel).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, new[]{typeof(string), typeof(int), typeof(int), typeof(int), typeof(string)}, modifiers: null),
+                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Server.LavalinkServerVersionModel).GetConstructor(InstanceMemberBindingFlags, binder: null, new[]{typeof(string), typeof(int), typeof(int), typeof(int), typeof(string)}, modifiers: null),
                     SerializeHandler = LavalinkServerVersionModelSerializeHandler,
                 };
 

@@ -45,7 +45,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "Data",
                 JsonPropertyName = "encoded",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackModel).GetProperty("Data", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, typeof(string), System.Array.Empty<Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackModel).GetProperty("Data", InstanceMemberBindingFlags, null, typeof(string), System.Array.Empty<Type>(), null),
             };
             properties[0] = JsonMetadataServices.CreatePropertyInfo(options, info0Values);
             properties[0].IsRequired = true;
@@ -67,7 +67,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "Information",
                 JsonPropertyName = "info",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackModel).GetProperty("Information", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, typeof(global::Lavalink4NET.Protocol.Models.TrackInformationModel), System.Array.Empty<Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackModel).GetProperty("Information", InstanceMemberBindingFlags, null, typeof(global::Lavalink4NET.Protocol.Models.TrackInformationModel), System.Array.Empty<Type>(), null),
             };
             properties[1] = JsonMetadataServices.CreatePropertyInfo<global::Lavalink4NET.Protocol.Models.TrackInformationModel>(options, info1Values);
             properties[1].IsRequired = true;
@@ -89,7 +89,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "AdditionalInformation",
                 JsonPropertyName = "pluginInfo",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackModel).GetProperty("AdditionalInformation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, typeof(global::System.Collections.Immutable.IImmutableDictionary<string, global::System.Text.Json.JsonElement>), System.Array.Empty<Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackModel).GetProperty("AdditionalInformation", InstanceMemberBindingFlags, null, typeof(global::System.Collections.Immutable.IImmutableDictionary<string, global::System.Text.Json.JsonElement>), System.Array.Empty<Type>(), null),
             };
             properties[2] = JsonMetadataServices.CreatePropertyInfo<global::System.Collections.Immutable.IImmutableDictionary<string, global::System.Text.Json.JsonElement>>(options, info2Values);
             properties[2].IsRequired = true;
@@ -166,7 +166,7 @@ namespace Lavalink4NET.Protocol
                     ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel((int)args[0], (int)args[1], (global::System.TimeSpan)args[2], (global::Lavalink4NET.Protocol.Models.Usage.ServerMemoryUsageStatisticsModel)args[3], (global::Lavalink4NET.Protocol.Models.Usage.ServerProcessorUsageStatisticsModel)args[4], (global::Lavalink4NET.Protocol.Models.Usage.ServerFrameStatisticsModel)args[5]),
                     PropertyMetadataInitializer = _ => LavalinkServerStatisticsModelPropInit(options),
                     ConstructorParameterMetadataInitializer = LavalinkServerStatisticsModelCtorParamInit,
-                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(global::System.TimeSpan), typeof(global::Lavalink4NET.Protocol.Models.Usage.ServerMemoryUsageStatisticsModel), typeof(global::Lavalink4NET.Protocol.Models.Usage.ServerProcessorUsageStatisticsModel), typeof(global::Lavalink4NET.Protocol.Models.Usage.ServerFrameStatisticsModel) }, null),
+                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel).GetConstructor(InstanceMemberBindingFlags, null, new Type[] { typeof(int), typeof(int), typeof(global::System.TimeSpan), typeof(global::Lavalink4NET.Protocol.Models.Usage.ServerMemoryUsageStatisticsModel), typeof(global::Lavalink4NET.Protocol.Models.Usage.ServerProcessorUsageStatisticsModel), typeof(global::Lavalink4NET.Protocol.Models.Usage.ServerFrameStatisticsModel) }, null),
                     SerializeHandler = null,
                 };
 
@@ -195,7 +195,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "ConnectedPlayers",
                 JsonPropertyName = "players",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel).GetProperty("ConnectedPlayers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, typeof(int), System.Array.Empty<Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel).GetProperty("ConnectedPlayers", InstanceMemberBindingFlags, null, typeof(int), System.Array.Empty<Type>(), null),
             };
             properties[0] = JsonMetadataServices.CreatePropertyInfo<int>(options, info0Values);
             properties[0].IsRequired = true;
@@ -215,7 +215,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "PlayingPlayers",
                 JsonPropertyName = "playingPlayers",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel).GetProperty("PlayingPlayers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, typeof(int), System.Array.Empty<Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel).GetProperty("PlayingPlayers", InstanceMemberBindingFlags, null, typeof(int), System.Array.Empty<Type>(), null),
             };
             properties[1] = JsonMetadataServices.CreatePropertyInfo<int>(options, info1Values);
             properties[1].IsRequired = true;
@@ -235,7 +235,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "Uptime",
                 JsonPropertyName = "uptime",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel).GetProperty("Uptime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, typeof(global::System.TimeSpan), System.Array.Empty<Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel).GetProperty("Uptime", InstanceMemberBindingFlags, null, typeof(global::System.TimeSpan), System.Array.Empty<Type>(), null),
             };
             properties[2] = JsonMetadataServices.CreatePropertyInfo<global::System.TimeSpan>(options, info2Values);
             properties[2].IsRequired = true;
@@ -255,7 +255,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "MemoryUsage",
                 JsonPropertyName = "memory",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel).GetProperty("MemoryUsage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, typeof(global::Lavalink4NET.Protocol.Models.Usage.ServerMemoryUsageStatisticsModel), System.Array.Empty<Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel).GetProperty("MemoryUsage", InstanceMemberBindingFlags, null, typeof(global::Lavalink4NET.Protocol.Models.Usage.ServerMemoryUsageStatisticsModel), System.Array.Empty<Type>(), null),
             };
             properties[3] = JsonMetadataServices.CreatePropertyInfo<global::Lavalink4NET.Protocol.Models.Usage.ServerMemoryUsageStatisticsModel>(options, info3Values);
             properties[3].IsRequired = true;
@@ -277,7 +277,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "ProcessorUsage",
                 JsonPropertyName = "cpu",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel).GetProperty("ProcessorUsage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, typeof(global::Lavalink4NET.Protocol.Models.Usage.ServerProcessorUsageStatisticsModel), System.Array.Empty<Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel).GetProperty("ProcessorUsage", InstanceMemberBindingFlags, null, typeof(global::Lavalink4NET.Protocol.Models.Usage.ServerProcessorUsageStatisticsModel), System.Array.Empty<Type>(), null),
             };
             properties[4] = JsonMetadataServices.CreatePropertyInfo<global::Lavalink4NET.Protocol.Models.Usage.ServerProcessorUsageStatisticsModel>(options, info4Values);
             properties[4].IsRequired = true;
@@ -299,7 +299,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "FrameStatistics",
                 JsonPropertyName = "frameStats",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel).GetProperty("FrameStatistics", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, typeof(global::Lavalink4NET.Protocol.Models.Usage.ServerFrameStatisticsModel), System.Array.Empty<Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel).GetProperty("FrameStatistics", InstanceMemberBindingFlags, null, typeof(global::Lavalink4NET.Protocol.Models.Usage.ServerFrameStatisticsModel), System.Array.Empty<Type>(), null),
             };
             properties[5] = JsonMetadataServices.CreatePropertyInfo<global::Lavalink4NET.Protocol.Models.Usage.ServerFrameStatisticsModel?>(options, info5Values);
 

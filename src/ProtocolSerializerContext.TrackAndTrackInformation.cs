@@ -33,7 +33,7 @@ namespace Lavalink4NET.Protocol
                     ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Models.TrackModel((global::System.String)args[0], (global::Lavalink4NET.Protocol.Models.TrackInformationModel)args[1], (global::System.Collections.Immutable.IImmutableDictionary<global::System.String, global::System.Text.Json.JsonElement>)args[2]),
                     PropertyMetadataInitializer = _ => TrackModelPropInit(options),
                     ConstructorParameterMetadataInitializer = TrackModelCtorParamInit,
-                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackModel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.String), typeof(global::Lavalink4NET.Protocol.Models.TrackInformationModel), typeof(global::System.Collections.Immutable.IImmutableDictionary<global::System.String, global::System.Text.Json.JsonElement>) }, null),
+                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackModel).GetConstructor(InstanceMemberBindingFlags, null, new global::System.Type[] { typeof(global::System.String), typeof(global::Lavalink4NET.Protocol.Models.TrackInformationModel), typeof(global::System.Collections.Immutable.IImmutableDictionary<global::System.String, global::System.Text.Json.JsonElement>) }, null),
                     SerializeHandler = TrackModelSerializeHandler
                 };
 
@@ -85,7 +85,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "Identifier",
                 JsonPropertyName = "identifier",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackInformationModel).GetProperty("Identifier", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, typeof(global::System.String), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackInformationModel).GetProperty("Identifier", InstanceMemberBindingFlags, null, typeof(global::System.String), global::System.Array.Empty<global::System.Type>(), null),
             };
 
             // Identifier must be present and non-null both when read and when written; a missing
@@ -110,7 +110,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "IsSeekable",
                 JsonPropertyName = "isSeekable",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackInformationModel).GetProperty("IsSeekable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, typeof(global::System.Boolean), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackInformationModel).GetProperty("IsSeekable", InstanceMemberBindingFlags, null, typeof(global::System.Boolean), global::System.Array.Empty<global::System.Type>(), null),
             };
 
             properties[1] = JsonMetadataServices.CreatePropertyInfo(options, info1);
@@ -133,7 +133,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "Author",
                 JsonPropertyName = "author",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackInformationModel).GetProperty("Author", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, typeof(global::System.String), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackInformationModel).GetProperty("Author", InstanceMemberBindingFlags, null, typeof(global::System.String), global::System.Array.Empty<global::System.Type>(), null),
             };
 
             // Author follows the same rule as Identifier: required and never null in either
@@ -158,7 +158,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "Duration",
                 JsonPropertyName = "length",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackInformationModel).GetProperty("Duration", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, typeof(global::System.TimeSpan), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackInformationModel).GetProperty("Duration", InstanceMemberBindingFlags, null, typeof(global::System.TimeSpan), global::System.Array.Empty<global::System.Type>(), null),
             };
 
             // The "length" key is required; a record without it fails to read instead of
@@ -181,7 +181,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "IsLiveStream",
                 JsonPropertyName = "isStream",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackInformationModel).GetProperty("IsLiveStream", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, typeof(global::System.Boolean), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackInformationModel).GetProperty("IsLiveStream", InstanceMemberBindingFlags, null, typeof(global::System.Boolean), global::System.Array.Empty<global::System.Type>(), null),
             };
 
             properties[4] = JsonMetadataServices.CreatePropertyInfo(options, info4);
@@ -202,7 +202,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "Position",
                 JsonPropertyName = "position",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackInformationModel).GetProperty("Position", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, typeof(global::System.TimeSpan), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackInformationModel).GetProperty("Position", InstanceMemberBindingFlags, null, typeof(global::System.TimeSpan), global::System.Array.Empty<global::System.Type>(), null),
             };
 
             properties[5] = JsonMetadataServices.CreatePropertyInfo(options, info5);
@@ -223,7 +223,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "Title",
                 JsonPropertyName = "title",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackInformationModel).GetProperty("Title", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, typeof(global::System.String), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackInformationModel).GetProperty("Title", InstanceMemberBindingFlags, null, typeof(global::System.String), global::System.Array.Empty<global::System.Type>(), null),
             };
 
             // Title is required and non-null like Identifier and Author.
@@ -247,7 +247,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "Uri",
                 JsonPropertyName = "uri",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackInformationModel).GetProperty("Uri", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, typeof(global::System.Uri), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackInformationModel).GetProperty("Uri", InstanceMemberBindingFlags, null, typeof(global::System.Uri), global::System.Array.Empty<global::System.Type>(), null),
             };
 
             // Uri is required as a key but may be null: no non-null flags are set, matching
@@ -270,7 +270,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "ArtworkUri",
                 JsonPropertyName = "artworkUrl",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackInformationModel).GetProperty("ArtworkUri", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, typeof(global::System.Uri), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackInformationModel).GetProperty("ArtworkUri", InstanceMemberBindingFlags, null, typeof(global::System.Uri), global::System.Array.Empty<global::System.Type>(), null),
             };
 
             // ArtworkUri is required as a key and may be null, under the wire name "artworkUrl".
@@ -292,7 +292,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "Isrc",
                 JsonPropertyName = "isrc",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackInformationModel).GetProperty("Isrc", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, typeof(global::System.String), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackInformationModel).GetProperty("Isrc", InstanceMemberBindingFlags, null, typeof(global::System.String), global::System.Array.Empty<global::System.Type>(), null),
             };
 
             // Isrc must be present but may be a JSON null.
@@ -314,7 +314,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "SourceName",
                 JsonPropertyName = "sourceName",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackInformationModel).GetProperty("SourceName", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, typeof(global::System.String), global::System.Array.Empty<global::System.Type>(), null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.TrackInformationModel).GetProperty("SourceName", InstanceMemberBindingFlags, null, typeof(global::System.String), global::System.Array.Empty<global::System.Type>(), null),
             };
 
             // SourceName is the last non-null string: a missing key or null value is rejected on

@@ -49,7 +49,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "GuildId",
                 JsonPropertyName = "guildId",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.Events.TrackEndEventPayload).GetProperty("GuildId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, typeof(ulong), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.Events.TrackEndEventPayload).GetProperty("GuildId", InstanceMemberBindingFlags, binder: null, typeof(ulong), global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
             // Created with the converter chosen above, so reading and writing GuildId both go
             // through it.
@@ -77,7 +77,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "Track",
                 JsonPropertyName = "track",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.Events.TrackEndEventPayload).GetProperty("Track", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, typeof(global::Lavalink4NET.Protocol.Models.TrackModel), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.Events.TrackEndEventPayload).GetProperty("Track", InstanceMemberBindingFlags, binder: null, typeof(global::Lavalink4NET.Protocol.Models.TrackModel), global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
             // Track is required and marked non-nullable. A missing "track" always fails. A JSON
             // null is rejected only when the options enable respecting nullable annotations.
@@ -105,7 +105,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "Reason",
                 JsonPropertyName = "reason",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.Events.TrackEndEventPayload).GetProperty("Reason", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, typeof(global::Lavalink4NET.Protocol.Payloads.Events.TrackEndReason), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.Events.TrackEndEventPayload).GetProperty("Reason", InstanceMemberBindingFlags, binder: null, typeof(global::Lavalink4NET.Protocol.Payloads.Events.TrackEndReason), global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
             // The reason is required. When it is present, its text is turned into a TrackEndReason
             // by the reason converter, not by default enum handling.
@@ -210,7 +210,7 @@ namespace Lavalink4NET.Protocol
                     ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Payloads.Events.TrackExceptionEventPayload((ulong)args[0], (global::Lavalink4NET.Protocol.Models.TrackModel)args[1], (global::Lavalink4NET.Protocol.Payloads.TrackExceptionModel)args[2]),
                     PropertyMetadataInitializer = _ => TrackExceptionEventPayloadPropInit(options),
                     ConstructorParameterMetadataInitializer = TrackExceptionEventPayloadCtorParamInit,
-                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.Events.TrackExceptionEventPayload).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, new[] { typeof(ulong), typeof(global::Lavalink4NET.Protocol.Models.TrackModel), typeof(global::Lavalink4NET.Protocol.Payloads.TrackExceptionModel) }, modifiers: null),
+                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.Events.TrackExceptionEventPayload).GetConstructor(InstanceMemberBindingFlags, binder: null, new[] { typeof(ulong), typeof(global::Lavalink4NET.Protocol.Models.TrackModel), typeof(global::Lavalink4NET.Protocol.Payloads.TrackExceptionModel) }, modifiers: null),
                     SerializeHandler = null,
                 };
 
@@ -253,7 +253,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "GuildId",
                 JsonPropertyName = "guildId",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.Events.TrackExceptionEventPayload).GetProperty("GuildId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, typeof(ulong), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.Events.TrackExceptionEventPayload).GetProperty("GuildId", InstanceMemberBindingFlags, binder: null, typeof(ulong), global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
             // The property info is created with the snowflake converter expanded above.
             properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<ulong>(options, info0);
@@ -277,7 +277,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "Track",
                 JsonPropertyName = "track",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.Events.TrackExceptionEventPayload).GetProperty("Track", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, typeof(global::Lavalink4NET.Protocol.Models.TrackModel), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.Events.TrackExceptionEventPayload).GetProperty("Track", InstanceMemberBindingFlags, binder: null, typeof(global::Lavalink4NET.Protocol.Models.TrackModel), global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
             // As with the end event, a missing "track" fails. A null value is refused only under
             // options that respect nullable annotations.
@@ -305,7 +305,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = null,
                 PropertyName = "Exception",
                 JsonPropertyName = "exception",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.Events.TrackExceptionEventPayload).GetProperty("Exception", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, typeof(global::Lavalink4NET.Protocol.Payloads.TrackExceptionModel), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.Events.TrackExceptionEventPayload).GetProperty("Exception", InstanceMemberBindingFlags, binder: null, typeof(global::Lavalink4NET.Protocol.Payloads.TrackExceptionModel), global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
             // The exception model is required and non-nullable, so every exception event must
             // carry an "exception" object.
@@ -376,7 +376,7 @@ namespace Lavalink4NET.Protocol
                     ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Payloads.Events.TrackStartEventPayload((ulong)args[0], (global::Lavalink4NET.Protocol.Models.TrackModel)args[1]),
                     PropertyMetadataInitializer = _ => TrackStartEventPayloadPropInit(options),
                     ConstructorParameterMetadataInitializer = TrackStartEventPayloadCtorParamInit,
-                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.Events.TrackStartEventPayload).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, new[] { typeof(ulong), typeof(global::Lavalink4NET.Protocol.Models.TrackModel) }, modifiers: null),
+                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Payloads.Events.TrackStartEventPayload).GetConstructor(InstanceMemberBindingFlags, binder: null, new[] { typeof(ulong), typeof(global::Lavalink4NET.Protocol.Models.TrackModel) }, modifiers: null),
                     SerializeHandler = null,
                 };
 

@@ -41,7 +41,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "Frequency",
                 JsonPropertyName = "frequency",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.TremoloFilterModel).GetProperty("Frequency", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, typeof(global::System.Nullable<float>), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.TremoloFilterModel).GetProperty("Frequency", InstanceMemberBindingFlags, binder: null, typeof(global::System.Nullable<float>), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
             properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Nullable<float>>(options, info0);
             var info1 = new JsonPropertyInfoValues<global::System.Nullable<float>>
@@ -62,7 +62,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "Depth",
                 JsonPropertyName = "depth",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.TremoloFilterModel).GetProperty("Depth", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, typeof(global::System.Nullable<float>), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.TremoloFilterModel).GetProperty("Depth", InstanceMemberBindingFlags, binder: null, typeof(global::System.Nullable<float>), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
             properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Nullable<float>>(options, info1);
 
@@ -144,7 +144,7 @@ namespace Lavalink4NET.Protocol
                     ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Models.Filters.VibratoFilterModel((global::System.Nullable<float>)args[0], (global::System.Nullable<float>)args[1]),
                     PropertyMetadataInitializer = _ => VibratoFilterModelPropInit(options),
                     ConstructorParameterMetadataInitializer = VibratoFilterModelCtorParamInit,
-                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.VibratoFilterModel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, new global::System.Type[] { typeof(global::System.Nullable<float>), typeof(global::System.Nullable<float>) }, modifiers: null),
+                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.VibratoFilterModel).GetConstructor(InstanceMemberBindingFlags, binder: null, new global::System.Type[] { typeof(global::System.Nullable<float>), typeof(global::System.Nullable<float>) }, modifiers: null),
                     SerializeHandler = VibratoFilterModelSerializeHandler,
                 };
 
@@ -180,7 +180,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "Frequency",
                 JsonPropertyName = "frequency",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.VibratoFilterModel).GetProperty("Frequency", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, typeof(global::System.Nullable<float>), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.VibratoFilterModel).GetProperty("Frequency", InstanceMemberBindingFlags, binder: null, typeof(global::System.Nullable<float>), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
             properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Nullable<float>>(options, info0);
             var info1 = new JsonPropertyInfoValues<global::System.Nullable<float>>
@@ -201,7 +201,7 @@ namespace Lavalink4NET.Protocol
                 NumberHandling = default,
                 PropertyName = "Depth",
                 JsonPropertyName = "depth",
-                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.VibratoFilterModel).GetProperty("Depth", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, typeof(global::System.Nullable<float>), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.VibratoFilterModel).GetProperty("Depth", InstanceMemberBindingFlags, binder: null, typeof(global::System.Nullable<float>), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
             properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Nullable<float>>(options, info1);
 
@@ -283,7 +283,7 @@ namespace Lavalink4NET.Protocol
                     ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Models.PlayerInformationModel((global::System.UInt64)args[0], (global::Lavalink4NET.Protocol.Models.TrackModel)args[1], (float)args[2], (global::System.Boolean)args[3], (global::Lavalink4NET.Protocol.Models.VoiceStateModel)args[4], (global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel)args[5]),
                     PropertyMetadataInitializer = _ => PlayerInformationModelPropInit(options),
                     ConstructorParameterMetadataInitializer = PlayerInformationModelCtorParamInit,
-                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.PlayerInformationModel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, new global::System.Type[] { typeof(global::System.UInt64), typeof(global::Lavalink4NET.Protocol.Models.TrackModel), typeof(float), typeof(global::System.Boolean), typeof(global::Lavalink4NET.Protocol.Models.VoiceStateModel), typeof(global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel) }, modifiers: null),
+                    ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.PlayerInformationModel).GetConstructor(InstanceMemberBindingFlags, binder: null, new global::System.Type[] { typeof(global::System.UInt64), typeof(global::Lavalink4NET.Protocol.Models.TrackModel), typeof(float), typeof(global::System.Boolean), typeof(global::Lavalink4NET.Protocol.Models.VoiceStateModel), typeof(global::Lavalink4NET.Protocol.Models.Filters.PlayerFilterMapModel) }, modifiers: null),
                     SerializeHandler = null,
                 };
 

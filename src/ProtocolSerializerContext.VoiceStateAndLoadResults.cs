@@ -33,7 +33,7 @@ internal sealed partial class ProtocolSerializerContext : JsonSerializerContext,
                 ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Requests.VoiceStateProperties((string)args[0], (string)args[1], (string)args[2], (string)args[3]),
                 PropertyMetadataInitializer = _ => VoiceStatePropertiesPropInit(options),
                 ConstructorParameterMetadataInitializer = VoiceStatePropertiesCtorParamInit,
-                ConstructorAttributeProviderFactory = static () => typeof(Lavalink4NET.Protocol.Requests.VoiceStateProperties).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, default(global::System.Reflection.Binder), new global::System.Type[] { typeof(string), typeof(string), typeof(string), typeof(string) }, default(global::System.Reflection.ParameterModifier[])),
+                ConstructorAttributeProviderFactory = static () => typeof(Lavalink4NET.Protocol.Requests.VoiceStateProperties).GetConstructor(InstanceMemberBindingFlags, default(global::System.Reflection.Binder), new global::System.Type[] { typeof(string), typeof(string), typeof(string), typeof(string) }, default(global::System.Reflection.ParameterModifier[])),
                 SerializeHandler = VoiceStatePropertiesSerializeHandler
             };
 
@@ -68,7 +68,7 @@ internal sealed partial class ProtocolSerializerContext : JsonSerializerContext,
             NumberHandling = null,
             PropertyName = "Token",
             JsonPropertyName = "token",
-            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.VoiceStateProperties).GetProperty("Token", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, default(global::System.Reflection.Binder), typeof(string), global::System.Array.Empty<global::System.Type>(), default(global::System.Reflection.ParameterModifier[]))
+            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.VoiceStateProperties).GetProperty("Token", InstanceMemberBindingFlags, default(global::System.Reflection.Binder), typeof(string), global::System.Array.Empty<global::System.Type>(), default(global::System.Reflection.ParameterModifier[]))
         };
 
         properties[0] = JsonMetadataServices.CreatePropertyInfo(options, info0);
@@ -95,7 +95,7 @@ internal sealed partial class ProtocolSerializerContext : JsonSerializerContext,
             NumberHandling = null,
             PropertyName = "Endpoint",
             JsonPropertyName = "endpoint",
-            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.VoiceStateProperties).GetProperty("Endpoint", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, default(global::System.Reflection.Binder), typeof(string), global::System.Array.Empty<global::System.Type>(), default(global::System.Reflection.ParameterModifier[]))
+            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.VoiceStateProperties).GetProperty("Endpoint", InstanceMemberBindingFlags, default(global::System.Reflection.Binder), typeof(string), global::System.Array.Empty<global::System.Type>(), default(global::System.Reflection.ParameterModifier[]))
         };
 
         properties[1] = JsonMetadataServices.CreatePropertyInfo(options, info1);
@@ -118,7 +118,7 @@ internal sealed partial class ProtocolSerializerContext : JsonSerializerContext,
             NumberHandling = null,
             PropertyName = "SessionId",
             JsonPropertyName = "sessionId",
-            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.VoiceStateProperties).GetProperty("SessionId", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, default(global::System.Reflection.Binder), typeof(string), global::System.Array.Empty<global::System.Type>(), default(global::System.Reflection.ParameterModifier[]))
+            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.VoiceStateProperties).GetProperty("SessionId", InstanceMemberBindingFlags, default(global::System.Reflection.Binder), typeof(string), global::System.Array.Empty<global::System.Type>(), default(global::System.Reflection.ParameterModifier[]))
         };
 
         properties[2] = JsonMetadataServices.CreatePropertyInfo(options, info2);
@@ -141,7 +141,7 @@ internal sealed partial class ProtocolSerializerContext : JsonSerializerContext,
             NumberHandling = null,
             PropertyName = "ChannelId",
             JsonPropertyName = "channelId",
-            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.VoiceStateProperties).GetProperty("ChannelId", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, default(global::System.Reflection.Binder), typeof(string), global::System.Array.Empty<global::System.Type>(), default(global::System.Reflection.ParameterModifier[]))
+            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Requests.VoiceStateProperties).GetProperty("ChannelId", InstanceMemberBindingFlags, default(global::System.Reflection.Binder), typeof(string), global::System.Array.Empty<global::System.Type>(), default(global::System.Reflection.ParameterModifier[]))
         };
 
         // Unlike the first three, ChannelId is neither required nor marked non-nullable, which
@@ -234,7 +234,7 @@ internal sealed partial class ProtocolSerializerContext : JsonSerializerContext,
                 ObjectWithParameterizedConstructorCreator = null,
                 PropertyMetadataInitializer = _ => EmptyLoadResultModelPropInit(options),
                 ConstructorParameterMetadataInitializer = null,
-                ConstructorAttributeProviderFactory = static () => typeof(Lavalink4NET.Protocol.Responses.EmptyLoadResultModel).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, default(global::System.Reflection.Binder), global::System.Array.Empty<global::System.Type>(), default(global::System.Reflection.ParameterModifier[])),
+                ConstructorAttributeProviderFactory = static () => typeof(Lavalink4NET.Protocol.Responses.EmptyLoadResultModel).GetConstructor(InstanceMemberBindingFlags, default(global::System.Reflection.Binder), global::System.Array.Empty<global::System.Type>(), default(global::System.Reflection.ParameterModifier[])),
                 SerializeHandler = EmptyLoadResultModelSerializeHandler
             };
 
@@ -284,7 +284,7 @@ internal sealed partial class ProtocolSerializerContext : JsonSerializerContext,
                 ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Responses.ErrorLoadResultModel((global::Lavalink4NET.Protocol.Payloads.TrackExceptionModel)args[0]),
                 PropertyMetadataInitializer = _ => ErrorLoadResultModelPropInit(options),
                 ConstructorParameterMetadataInitializer = ErrorLoadResultModelCtorParamInit,
-                ConstructorAttributeProviderFactory = static () => typeof(Lavalink4NET.Protocol.Responses.ErrorLoadResultModel).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, default(global::System.Reflection.Binder), new global::System.Type[] { typeof(global::Lavalink4NET.Protocol.Payloads.TrackExceptionModel) }, default(global::System.Reflection.ParameterModifier[])),
+                ConstructorAttributeProviderFactory = static () => typeof(Lavalink4NET.Protocol.Responses.ErrorLoadResultModel).GetConstructor(InstanceMemberBindingFlags, default(global::System.Reflection.Binder), new global::System.Type[] { typeof(global::Lavalink4NET.Protocol.Payloads.TrackExceptionModel) }, default(global::System.Reflection.ParameterModifier[])),
                 SerializeHandler = ErrorLoadResultModelSerializeHandler
             };
 
@@ -315,7 +315,7 @@ internal sealed partial class ProtocolSerializerContext : JsonSerializerContext,
             NumberHandling = null,
             PropertyName = "Data",
             JsonPropertyName = "data",
-            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Responses.ErrorLoadResultModel).GetProperty("Data", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, default(global::System.Reflection.Binder), typeof(global::Lavalink4NET.Protocol.Payloads.TrackExceptionModel), global::System.Array.Empty<global::System.Type>(), default(global::System.Reflection.ParameterModifier[]))
+            AttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Responses.ErrorLoadResultModel).GetProperty("Data", InstanceMemberBindingFlags, default(global::System.Reflection.Binder), typeof(global::Lavalink4NET.Protocol.Payloads.TrackExceptionModel), global::System.Array.Empty<global::System.Type>(), default(global::System.Reflection.ParameterModifier[]))
         };
 
         properties[0] = JsonMetadataServices.CreatePropertyInfo(options, info0);
@@ -379,7 +379,7 @@ internal sealed partial class ProtocolSerializerContext : JsonSerializerContext,
                 ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Responses.HttpErrorResponse((global::System.DateTimeOffset)args[0], (int)args[1], (string)args[2], (string)args[3], (string)args[4], (string)args[5]),
                 PropertyMetadataInitializer = _ => HttpErrorResponsePropInit(options),
                 ConstructorParameterMetadataInitializer = HttpErrorResponseCtorParamInit,
-                ConstructorAttributeProviderFactory = static () => typeof(Lavalink4NET.Protocol.Responses.HttpErrorResponse).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, default(global::System.Reflection.Binder), new global::System.Type[] { typeof(global::System.DateTimeOffset), typeof(int), typeof(string), typeof(string), typeof(string), typeof(string) }, default(global::System.Reflection.ParameterModifier[])),
+                ConstructorAttributeProviderFactory = static () => typeof(Lavalink4NET.Protocol.Responses.HttpErrorResponse).GetConstructor(InstanceMemberBindingFlags, default(global::System.Reflection.Binder), new global::System.Type[] { typeof(global::System.DateTimeOffset), typeof(int), typeof(string), typeof(string), typeof(string), typeof(string) }, default(global::System.Reflection.ParameterModifier[])),
                 SerializeHandler = null
             };
 
