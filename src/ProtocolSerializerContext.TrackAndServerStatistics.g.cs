@@ -158,9 +158,9 @@ namespace Lavalink4NET.Protocol
 
         private JsonTypeInfo<global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel> Create_LavalinkServerStatisticsModel(JsonSerializerOptions options)
         {
-            if (!TryGetTypeInfoForRuntimeCustomConverter<global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel>(options, out JsonTypeInfo<global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel> objectInfo))
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel>(options, out JsonTypeInfo<global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel> jsonTypeInfo))
             {
-                var objectInfoValues = new JsonObjectInfoValues<global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel>
+                var objectInfo = new JsonObjectInfoValues<global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel>
                 {
                     ObjectCreator = null,
                     ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel((int)args[0], (int)args[1], (global::System.TimeSpan)args[2], (global::Lavalink4NET.Protocol.Models.Usage.ServerMemoryUsageStatisticsModel)args[3], (global::Lavalink4NET.Protocol.Models.Usage.ServerProcessorUsageStatisticsModel)args[4], (global::Lavalink4NET.Protocol.Models.Usage.ServerFrameStatisticsModel)args[5]),
@@ -170,11 +170,11 @@ namespace Lavalink4NET.Protocol
                     SerializeHandler = null,
                 };
 
-                objectInfo = JsonMetadataServices.CreateObjectInfo<global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel>(options, objectInfoValues);
-                objectInfo.NumberHandling = default;
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel>(options, objectInfo);
+                jsonTypeInfo.NumberHandling = default;
             }
-            objectInfo.OriginatingResolver = this;
-            return objectInfo;
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
         }
 
         private static JsonPropertyInfo[] LavalinkServerStatisticsModelPropInit(JsonSerializerOptions options)
