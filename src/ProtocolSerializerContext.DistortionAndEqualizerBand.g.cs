@@ -327,7 +327,7 @@ namespace Lavalink4NET.Protocol
                 var objectInfo = new global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::Lavalink4NET.Protocol.Models.Filters.EqualizerBandModel>
                 {
                     ObjectCreator = null,
-                    ObjectWithParameterizedConstructorCreator = static (object?[] args) => new global::Lavalink4NET.Protocol.Models.Filters.EqualizerBandModel((int)args[0]!, (float)args[1]!),
+                    ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Models.Filters.EqualizerBandModel((int)args[0], (float)args[1]),
                     PropertyMetadataInitializer = _ => EqualizerBandModelPropInit(options),
                     ConstructorParameterMetadataInitializer = EqualizerBandModelCtorParamInit,
                     ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.EqualizerBandModel).GetConstructor(InstanceMemberBindingFlags, null, new global::System.Type[]{typeof(int), typeof(float)}, null),

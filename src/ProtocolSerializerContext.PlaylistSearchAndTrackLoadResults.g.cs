@@ -91,7 +91,7 @@ using System.CodeDom.Compiler;
                 var objectInfo = new global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::Lavalink4NET.Protocol.Responses.PlaylistLoadResultModel>
                 {
                     ObjectCreator = null,
-                    ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Responses.PlaylistLoadResultModel(((global::Lavalink4NET.Protocol.Responses.PlaylistLoadResultData)args[0])!),
+                    ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Responses.PlaylistLoadResultModel((global::Lavalink4NET.Protocol.Responses.PlaylistLoadResultData)args[0]),
                     PropertyMetadataInitializer = _ => PlaylistLoadResultModelPropInit(options),
                     ConstructorParameterMetadataInitializer = PlaylistLoadResultModelCtorParamInit,
                     ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Responses.PlaylistLoadResultModel).GetConstructor(InstanceMemberBindingFlags, binder: null, new global::System.Type[] { typeof(global::Lavalink4NET.Protocol.Responses.PlaylistLoadResultData) }, modifiers: null),
@@ -173,7 +173,7 @@ using System.CodeDom.Compiler;
                 var objectInfo = new global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::Lavalink4NET.Protocol.Responses.SearchLoadResultModel>
                 {
                     ObjectCreator = null,
-                    ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Responses.SearchLoadResultModel(((global::System.Collections.Immutable.ImmutableArray<global::Lavalink4NET.Protocol.Models.TrackModel>)args[0])!),
+                    ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Responses.SearchLoadResultModel((global::System.Collections.Immutable.ImmutableArray<global::Lavalink4NET.Protocol.Models.TrackModel>)args[0]),
                     PropertyMetadataInitializer = _ => SearchLoadResultModelPropInit(options),
                     ConstructorParameterMetadataInitializer = SearchLoadResultModelCtorParamInit,
                     ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Responses.SearchLoadResultModel).GetConstructor(InstanceMemberBindingFlags, binder: null, new global::System.Type[] { typeof(global::System.Collections.Immutable.ImmutableArray<global::Lavalink4NET.Protocol.Models.TrackModel>) }, modifiers: null),
@@ -253,7 +253,7 @@ using System.CodeDom.Compiler;
                 var objectInfo = new global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::Lavalink4NET.Protocol.Responses.TrackLoadResultModel>
                 {
                     ObjectCreator = null,
-                    ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Responses.TrackLoadResultModel(((global::Lavalink4NET.Protocol.Models.TrackModel)args[0])!),
+                    ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Responses.TrackLoadResultModel((global::Lavalink4NET.Protocol.Models.TrackModel)args[0]),
                     PropertyMetadataInitializer = _ => TrackLoadResultModelPropInit(options),
                     ConstructorParameterMetadataInitializer = TrackLoadResultModelCtorParamInit,
                     ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Responses.TrackLoadResultModel).GetConstructor(InstanceMemberBindingFlags, binder: null, new global::System.Type[] { typeof(global::Lavalink4NET.Protocol.Models.TrackModel) }, modifiers: null),

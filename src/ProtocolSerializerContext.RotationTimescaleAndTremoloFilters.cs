@@ -41,7 +41,7 @@ internal sealed partial class ProtocolSerializerContext
                 ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Models.Filters.RotationFilterModel((global::System.Nullable<float>)args[0]),
                 PropertyMetadataInitializer = _ => RotationFilterModelPropInit(options),
                 ConstructorParameterMetadataInitializer = RotationFilterModelCtorParamInit,
-                ConstructorAttributeProviderFactory = static () => (global::System.Reflection.ICustomAttributeProvider)typeof(global::Lavalink4NET.Protocol.Models.Filters.RotationFilterModel).GetConstructor(InstanceMemberBindingFlags, binder: null, new global::System.Type[] { typeof(global::System.Nullable<float>) }, modifiers: null),
+                ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.RotationFilterModel).GetConstructor(InstanceMemberBindingFlags, binder: null, new global::System.Type[] { typeof(global::System.Nullable<float>) }, modifiers: null),
                 SerializeHandler = RotationFilterModelSerializeHandler,
             };
 
@@ -257,7 +257,7 @@ internal sealed partial class ProtocolSerializerContext
                 ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Models.Filters.TimescaleFilterModel((global::System.Nullable<float>)args[0], (global::System.Nullable<float>)args[1], (global::System.Nullable<float>)args[2]),
                 PropertyMetadataInitializer = _ => TimescaleFilterModelPropInit(options),
                 ConstructorParameterMetadataInitializer = TimescaleFilterModelCtorParamInit,
-                ConstructorAttributeProviderFactory = static () => (global::System.Reflection.ICustomAttributeProvider)typeof(global::Lavalink4NET.Protocol.Models.Filters.TimescaleFilterModel).GetConstructor(InstanceMemberBindingFlags, binder: null, new global::System.Type[] { typeof(global::System.Nullable<float>), typeof(global::System.Nullable<float>), typeof(global::System.Nullable<float>) }, modifiers: null),
+                ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.TimescaleFilterModel).GetConstructor(InstanceMemberBindingFlags, binder: null, new global::System.Type[] { typeof(global::System.Nullable<float>), typeof(global::System.Nullable<float>), typeof(global::System.Nullable<float>) }, modifiers: null),
                 SerializeHandler = TimescaleFilterModelSerializeHandler,
             };
 
@@ -438,7 +438,7 @@ internal sealed partial class ProtocolSerializerContext
                 ObjectWithParameterizedConstructorCreator = static args => new global::Lavalink4NET.Protocol.Models.Filters.TremoloFilterModel((global::System.Nullable<float>)args[0], (global::System.Nullable<float>)args[1]),
                 PropertyMetadataInitializer = _ => TremoloFilterModelPropInit(options),
                 ConstructorParameterMetadataInitializer = TremoloFilterModelCtorParamInit,
-                ConstructorAttributeProviderFactory = static () => (global::System.Reflection.ICustomAttributeProvider)typeof(global::Lavalink4NET.Protocol.Models.Filters.TremoloFilterModel).GetConstructor(InstanceMemberBindingFlags, binder: null, new global::System.Type[] { typeof(global::System.Nullable<float>), typeof(global::System.Nullable<float>) }, modifiers: null),
+                ConstructorAttributeProviderFactory = static () => typeof(global::Lavalink4NET.Protocol.Models.Filters.TremoloFilterModel).GetConstructor(InstanceMemberBindingFlags, binder: null, new global::System.Type[] { typeof(global::System.Nullable<float>), typeof(global::System.Nullable<float>) }, modifiers: null),
                 SerializeHandler = TremoloFilterModelSerializeHandler,
             };
 

@@ -153,7 +153,7 @@ namespace Lavalink4NET.Protocol
         /// </summary>
         public JsonTypeInfo<global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel> LavalinkServerStatisticsModel
         {
-            get => _LavalinkServerStatisticsModel ??= (JsonTypeInfo<global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel>)Options.GetTypeInfo(typeof(global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel))!;
+            get => _LavalinkServerStatisticsModel ??= (JsonTypeInfo<global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel>)Options.GetTypeInfo(typeof(global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel));
         }
 
         private JsonTypeInfo<global::Lavalink4NET.Protocol.Models.Usage.LavalinkServerStatisticsModel> Create_LavalinkServerStatisticsModel(JsonSerializerOptions options)
